@@ -1,0 +1,13 @@
+namespace App_GestorBasesDatos.Configuracion
+{
+    public partial class DatosTerminal : BaseForm
+    {
+        /// <summary>
+        /// Builds the designer layout only. All three text boxes are read-only.
+        /// </summary>
+        public DatosTerminal()
+        {
+            InitializeComponent();
+        }
+    }
+}
