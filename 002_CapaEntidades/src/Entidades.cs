@@ -427,7 +427,22 @@ namespace CapaEntidades
             _TiposScripts,
             _Aplicativos,
             _TransaccionScript,
-            _FiltradoConexiones
+            _FiltradoConexiones,
+            Autenticaciones = _Autenticacion,
+            Autenticacion = _Autenticacion,
+            CombosLogueos = _Autenticacion,
+            ProcesosDataBase = _ProcesosDB,
+            Procedimientos = _ProcesosDB,
+            TipoConexiones = _TiposConexión,
+            TipoConexion = _TiposConexión,
+            TipoScripts = _TiposScripts,
+            TipoScript = _TiposScripts,
+            Versiados = _TiposScripts,
+            Aplicativos = _Aplicativos,
+            Transacciones = _TransaccionScript,
+            TransaccionScript = _TransaccionScript,
+            FiltradoConexiones = _FiltradoConexiones,
+            FiltraConexiones = _FiltradoConexiones
         }
         /// <summary>
         /// Several members share a value (_Loguin, _Users = 1; _Backup, _Conexiones = 2; _Restore,

@@ -12,7 +12,7 @@ using System.Windows.Forms;
 
 using CapaDatos;
 using CapaEntidades;
-using CapaEntidades.Enumeraciones;
+using static CapaEntidades.Enumeraciones;
 
 namespace CapaNegocios
 {
@@ -141,7 +141,7 @@ namespace CapaNegocios
             else
                 cnxDB = string.Format(@"server={0}; User Id={2}; Password={3}; Connect Timeout=120; trustServerCertificate=true;", eConexion.Servidor, "master", eConexion.Usuario, eConexion.Password);
 
-            return genDatos._ValidaConexion(cnxDB, ref Mensaje);
+            return genDatos._ValidaConexion(cnxDB, out Mensaje);
         }
         public string GetConectionString(Conexion eConexion)
         {

@@ -5,7 +5,6 @@ using CapaEntidades;
 using System.Data.SqlClient;
 using Enumeraciones = CapaEntidades.Enumeraciones;
 using System.Security.Cryptography.X509Certificates;
-using CapaEntidades.ActualizadorIntuitivo;
 using CapaNegocios.EventArgs;
 
 namespace CapaNegocios
