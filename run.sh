@@ -8,7 +8,16 @@ case "${1:-test}" in
     dotnet build GestorBasesDatos.sln -nologo -v q
     xvfb-run -a dotnet test GestorBasesDatos.sln --no-build -nologo
     ;;
+  start)
+    dotnet build GestorBasesDatos.sln -nologo -v q
+    datos="${GESTOR_DATOS:-$HOME/.gestor-bases-datos}"
+    dotnet stubs/BackendApi/bin/Debug/net10.0/BackendApi.dll --urls http://127.0.0.1:5080 --CarpetaDatos="$datos/backend" &
+    backend=$!
+    trap 'kill $backend 2>/dev/null' EXIT
+    cd 005_AppGestorBasesDatos/bin/Debug/net48
+    if [ -n "${DISPLAY:-}" ]; then mono App_GestorBasesDatos.exe; else xvfb-run -a mono App_GestorBasesDatos.exe; fi
+    ;;
   *)
-    echo "uso: bash run.sh test" >&2; exit 2
+    echo "uso: bash run.sh test|start" >&2; exit 2
     ;;
 esac

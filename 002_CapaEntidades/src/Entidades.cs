@@ -416,7 +416,8 @@ namespace CapaEntidades
         public enum Autenticacion
         {
             Windows,
-            SqlServer
+            SqlServer,
+            SQLServer = SqlServer
         }
 
         public enum CombosEnum
@@ -478,7 +479,12 @@ namespace CapaEntidades
             Reducir,
             Borrar,
             Reindexar,
-            Reorganizar
+            Reorganizar,
+            BackupsDBs = Backup,
+            BorrarDB = Borrar,
+            ShrinkDB = Reducir,
+            ReIndexar = Reindexar,
+            ReOrganizar = Reorganizar
         }
         public enum SiNoTodos
         {
@@ -495,7 +501,30 @@ namespace CapaEntidades
             Consultar,
             Copiar,
             Ok,
-            Cancel
+            Cancel,
+            Aceptar = Ok,
+            ConexionForzada = Ok,
+            Logueado = Ok,
+            PasoDestino = Ok,
+            Cancelado = Cancel,
+            Salir = Cancel,
+            Alta = Insertar,
+            Agregar = Insertar,
+            Ingreso = Insertar,
+            Nuevo = Insertar,
+            Add = Insertar,
+            NEW = Insertar,
+            Guardar = Insertar,
+            Modificacion = Actualizar,
+            Modificar = Actualizar,
+            Editar = Actualizar,
+            Edit = Actualizar,
+            MODIFY = Actualizar,
+            Copia = Copiar,
+            Duplicar = Copiar,
+            Copy = Copiar,
+            COPY = Copiar,
+            Ver = Consultar
         }
         public enum TipoConexion
         {
@@ -523,7 +552,22 @@ namespace CapaEntidades
             Nivelacion,
             Sistema,
             Internos,
-            Modelos
+            Modelos,
+            NotDefined = Ninguno,
+            Interno = Internos,
+            ScriptCierre = Sistema,
+            ReversionScripCierre = Internos
+        }
+        /// <summary>
+        /// Posiciones de los paneles de usbPrincipal, contando los separadores de 5 píxeles.
+        /// </summary>
+        public enum BarraEstado
+        {
+            PanelMensaje = 0,
+            PanelUsuario = 2,
+            PanelFecha = 4,
+            PanelVersion = 6,
+            PanelVersionAPI = 7
         }
 
     }

@@ -15,7 +15,17 @@ namespace CapaNegocios
     /// </summary>
     public class Perfiles : Negocios
     {
-        #region "Propiedades y Variables"
+        /// <summary>
+        /// Ids de los perfiles fijos del sistema (ver Principal: 1 SuperUsuario, 2 Básico).
+        /// </summary>
+        public enum sPerfiles
+        {
+            Super = 1,
+            Administrador = 2,
+            Invitado = 3
+        }
+
+                #region "Propiedades y Variables"
         string _controlador = $"{ConfigurationManager.AppSettings["baseUrl"]}Perfiles/";
         #endregion
 

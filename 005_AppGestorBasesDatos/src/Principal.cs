@@ -412,7 +412,7 @@ namespace App_GestorBasesDatos
                         AbrirFormEnPanelBA(new AplicativosABM());
                         break;
                     case "btnParametros":
-                        AbrirFormEnPanelBF(new Parametros());
+                        AbrirFormEnPanelBF(new Configuracion.Parametros());
                         break;
 
                     case "btnPerfiles":

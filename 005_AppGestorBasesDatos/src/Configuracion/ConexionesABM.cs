@@ -2,7 +2,7 @@ using System;
 using System.Windows.Forms;
 using CapaNegocios;
 using CapaEntidades;
-using CapaEntidades.Enumeraciones;
+using static CapaEntidades.Enumeraciones;
 
 namespace App_GestorBasesDatos.Configuracion
 {

@@ -2,8 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using CapaEntidades.Common;
-using CapaEntidades.Enumeraciones;
+using static CapaEntidades.Enumeraciones;
 using CapaNegocios;
 using Infragistics.Win.UltraWinEditors;
 
@@ -281,7 +280,7 @@ namespace App_GestorBasesDatos.Configuracion
             ( ( CapaEntidades.Conexion ) this._eEntidades ).Autenticacion = int.Parse( cmbAutenticacion.SelectedValue.ToString() );
 
             // True means the connection worked; otherwise Mensaje holds the reason.
-            if ( _comun.ValidarDatosConexion( ( ( CapaEntidades.Conexion ) this._eEntidades ), ref Mensaje ) )
+            if ( _comun.ValidarDatosConexion( ( ( CapaEntidades.Conexion ) this._eEntidades ), out Mensaje ) )
             {
 
                 MessageBox.Show( "Conexión con la Base de Datos, Exitosa !!!", this._tituloMSG, MessageBoxButtons.OK, MessageBoxIcon.Warning );

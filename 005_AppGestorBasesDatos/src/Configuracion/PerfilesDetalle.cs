@@ -4,7 +4,7 @@ namespace App_GestorBasesDatos.Configuracion
     using System.Windows.Forms;
 
     using CapaEntidades;
-    using CapaEntidades.Enumeraciones;
+    using static CapaEntidades.Enumeraciones;
     using CapaNegocios;
     public partial class PerfilesDetalle : BaseDeta
     {

@@ -6,9 +6,8 @@ using System.Windows.Forms;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinEditors;
-using DataGridViewGrouping;
 using CapaEntidades;
-using CapaEntidades.Enumeraciones;
+using static CapaEntidades.Enumeraciones;
 using CapaNegocios;
 using System.Data;
 
@@ -49,7 +48,7 @@ namespace App_GestorBasesDatos.Configuracion
                 _tituloMSG = "Mensajes de Script's"; // Titulo para mensajes
 
                 TituloFormulario("ABM de Script's del Sistema.-");
-                LogosFormularios((int)Enumeraciones.Formulario.Scripts);
+                LogosFormularios((int)Enumeraciones.Formularios._Script);
                 // Filling both combos and clearing their selection fires SelectedIndexChanged, and
                 // _Cargando keeps those events from prompting for an application.
                 _Cargando = true;

@@ -1,6 +1,6 @@
 using CapaEntidades;
-using CapaEntidades.Entidades;
-using CapaEntidades.Enumeraciones;
+using static CapaEntidades.Entidades;
+using static CapaEntidades.Enumeraciones;
 using CapaNegocios;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;

@@ -7,7 +7,7 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using CapaEntidades;
-using CapaEntidades.Enumeraciones;
+using static CapaEntidades.Enumeraciones;
 using CapaNegocios;
 using CapaNegocios.EventArgs;
 using Infragistics.Win;

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using Infragistics.Win;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using Infragistics.Win.Misc;
 using CapaEntidades;
 using CapaNegocios;

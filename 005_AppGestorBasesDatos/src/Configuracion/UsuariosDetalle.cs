@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using CapaEntidades.Enumeraciones;
+using static CapaEntidades.Enumeraciones;
 using CapaNegocios;
 using Entidades = CapaEntidades;
 using Infragistics.Win.UltraWinEditors;

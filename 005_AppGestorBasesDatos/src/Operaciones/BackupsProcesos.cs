@@ -946,7 +946,7 @@ namespace App_GestorBasesDatos.Operaciones
 		public System.Windows.Forms.Button btnProcesar;
 		internal System.Windows.Forms.ComboBox cmbProcesosDB;
 		internal Infragistics.Win.UltraWinStatusBar.UltraStatusBar usbPrincipal;
-		private System.Windows.Forms.IContainer components = null;
+		private System.ComponentModel.IContainer components = null;
 		internal System.ComponentModel.BackgroundWorker bwProcesos;
 
 		#endregion

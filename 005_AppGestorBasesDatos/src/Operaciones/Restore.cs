@@ -4,6 +4,7 @@ using Infragistics.Win;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 using Infragistics.Win.UltraWinStatusBar;
 using Infragistics.Win.UltraWinTabControl;
 using System;
@@ -121,7 +122,7 @@ namespace App_GestorBasesDatos.Operaciones
             try
             {
                 TituloFormulario("Restauración de Bases de Datos.- ");
-                LogosFormularios((int)FrmBase.sPublicosLogos.logoGarmeNo);
+                LogosFormularios((int)BaseForm.sPublicosLogos.logoGarmeNo);
                 try
                 {
                     // The form is hidden while the login dialog runs, so that an operator who does
@@ -265,7 +266,7 @@ namespace App_GestorBasesDatos.Operaciones
         }
         private void CargaGrillasScriptsBaseDatos()
         {
-            CargaGrillaScripts(ugProximos, CapaEntidades.Enumeraciones.TipoScript.Version);
+            CargaGrillaScripts(ugProximos, CapaEntidades.Enumeraciones.TipoScript.Proximos);
             ActualizaBarraScripts(this.ugProximos, this.usbProximos, 2);
 
             CargaGrillaScripts(ugNivelacion, CapaEntidades.Enumeraciones.TipoScript.Nivelacion);
