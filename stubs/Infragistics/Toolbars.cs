@@ -282,8 +282,8 @@ namespace Infragistics.Win.UltraWinToolbars
             FlowLayoutPanel grupos = new FlowLayoutPanel { Dock = DockStyle.Fill, WrapContents = false, Visible = !ribbon.IsMinimized };
             foreach (RibbonGroup grupo in ribbon.Tabs.SelectMany(t => t.Groups).Where(g => g.Visible))
             {
-                GroupBox caja = new GroupBox { Text = grupo.Caption, Name = grupo.Key, AutoSize = true, Height = 100 };
-                FlowLayoutPanel botones = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoSize = true, WrapContents = false };
+                GroupBox caja = new GroupBox { Text = grupo.Caption, Name = grupo.Key, AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, MinimumSize = new Size(60, 100) };
+                FlowLayoutPanel botones = new FlowLayoutPanel { Location = new Point(3, 16), AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, WrapContents = false };
                 foreach (ToolBase t in grupo.Tools) botones.Controls.Add(CrearBoton(t, true));
                 caja.Controls.Add(botones);
                 grupos.Controls.Add(caja);
