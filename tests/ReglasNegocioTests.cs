@@ -63,7 +63,7 @@ namespace GestorBasesDatos.Tests
         }
 
         [Fact]
-        public void CargaComboDesdeEnum_LlenaCadaCombo()
+        public void CargaComboDesdeEnum_LlenaCadaCombo() => Pantallas.EnHiloUI(() =>
         {
             var esperados = new Dictionary<CombosEnum, string>
             {
@@ -82,6 +82,6 @@ namespace GestorBasesDatos.Tests
                 Assert.Equal(par.Value, combo.Text);
             }
             Assert.Equal(CombosEnum._TransaccionScript, CombosEnum.Transacciones);
-        }
+        });
     }
 }

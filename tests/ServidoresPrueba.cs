@@ -34,7 +34,7 @@ namespace GestorBasesDatos.Tests
 
         public void Dispose()
         {
-            _backend.Kill();
+            if (!_backend.HasExited) _backend.Kill();
             _backend.WaitForExit();
             Directory.Delete(_carpeta, true);
         }

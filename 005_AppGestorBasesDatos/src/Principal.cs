@@ -146,6 +146,12 @@ namespace App_GestorBasesDatos
                             // completed login.
                             tmrConexion.Enabled = true;
                         }
+                        else
+                        {
+                            // Sin ingreso no hay ventana que mostrar: se cierra sin preguntar.
+                            this._Pregunta = false;
+                            this.Close();
+                        }
                     }
                 }
                 else
