@@ -13,7 +13,9 @@ case "${1:-test}" in
     datos="${GESTOR_DATOS:-$HOME/.gestor-bases-datos}"
     dotnet stubs/BackendApi/bin/Debug/net10.0/BackendApi.dll --urls http://127.0.0.1:5080 --CarpetaDatos="$datos/backend" &
     backend=$!
-    trap 'kill $backend 2>/dev/null' EXIT
+    dotnet stubs/SqlServerTds/bin/Debug/net10.0/SqlServerTds.dll 14330 --CarpetaDatos="$datos/sqlserver" &
+    sqlserver=$!
+    trap 'kill $backend $sqlserver 2>/dev/null' EXIT
     cd 005_AppGestorBasesDatos/bin/Debug/net48
     if [ -n "${DISPLAY:-}" ]; then mono App_GestorBasesDatos.exe; else xvfb-run -a mono App_GestorBasesDatos.exe; fi
     ;;

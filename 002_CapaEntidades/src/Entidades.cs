@@ -479,12 +479,7 @@ namespace CapaEntidades
             Reducir,
             Borrar,
             Reindexar,
-            Reorganizar,
-            BackupsDBs = Backup,
-            BorrarDB = Borrar,
-            ShrinkDB = Reducir,
-            ReIndexar = Reindexar,
-            ReOrganizar = Reorganizar
+            Reorganizar
         }
         public enum SiNoTodos
         {

@@ -26,7 +26,7 @@ namespace App_GestorBasesDatos.Operaciones
 
 		private Grillas eGrilla = new Grillas();
 
-		private CapaEntidades.Enumeraciones.Procedimientos _ProcesoDB = CapaEntidades.Enumeraciones.Procedimientos.BackupsDBs;
+		private CapaEntidades.Enumeraciones.Procedimientos _ProcesoDB = CapaEntidades.Enumeraciones.Procedimientos.Backup;
 		private string _descProcesoDB = string.Empty;
 
 		private string _pathFile = string.Empty;
@@ -412,7 +412,7 @@ namespace App_GestorBasesDatos.Operaciones
 
 						// A backup needs a target folder. If the dialog is cancelled or returns an
 						// empty path, the screen is reset and the worker never starts.
-						if (_ProcesoDB == CapaEntidades.Enumeraciones.Procedimientos.BackupsDBs)
+						if (_ProcesoDB == CapaEntidades.Enumeraciones.Procedimientos.Backup)
 						{
 							using (var form = new BackupsPathFile())
 							{
@@ -488,24 +488,24 @@ namespace App_GestorBasesDatos.Operaciones
 					switch (cmbProcesosDB.SelectedValue as string)
 					{
 						case "0":
-							_ProcesoDB = CapaEntidades.Enumeraciones.Procedimientos.BackupsDBs;
+							_ProcesoDB = CapaEntidades.Enumeraciones.Procedimientos.Backup;
 							// This text fills the confirmation question in btnProcesar_Click.
 							_descProcesoDB = "Realizar Backup's de ";
 							break;
 						case "1":
-							_ProcesoDB = CapaEntidades.Enumeraciones.Procedimientos.BorrarDB;
+							_ProcesoDB = CapaEntidades.Enumeraciones.Procedimientos.Borrar;
 							_descProcesoDB = "Borrar";
 							break;
 						case "2":
-							_ProcesoDB = CapaEntidades.Enumeraciones.Procedimientos.ShrinkDB;
+							_ProcesoDB = CapaEntidades.Enumeraciones.Procedimientos.Reducir;
 							_descProcesoDB = "Reducir";
 							break;
 						case "3":
-							_ProcesoDB = CapaEntidades.Enumeraciones.Procedimientos.ReIndexar;
+							_ProcesoDB = CapaEntidades.Enumeraciones.Procedimientos.Reindexar;
 							_descProcesoDB = "ReIndexar";
 							break;
 						case "4":
-							_ProcesoDB = CapaEntidades.Enumeraciones.Procedimientos.ReOrganizar;
+							_ProcesoDB = CapaEntidades.Enumeraciones.Procedimientos.Reorganizar;
 							_descProcesoDB = "ReOrganizar";
 							break;
 					}
