@@ -66,6 +66,7 @@ namespace Subro.Controls
             {
                 bool inicio = EmpiezaGrupo(fila.Index);
                 fila.DefaultCellStyle.Padding = new Padding(0, inicio ? AltoEncabezado : 0, 0, 0);
+                fila.DefaultCellStyle.Alignment = inicio ? DataGridViewContentAlignment.BottomLeft : DataGridViewContentAlignment.NotSet;
                 fila.Height = _grilla.RowTemplate.Height + (inicio ? AltoEncabezado : 0);
             }
         }

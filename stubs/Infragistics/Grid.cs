@@ -97,7 +97,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             get
             {
-                UltraGridColumn c = _columnas.FirstOrDefault(x => x.Key == key);
+                UltraGridColumn c = _columnas.FirstOrDefault(x => string.Equals(x.Key, key, StringComparison.OrdinalIgnoreCase));
                 if (c == null) { c = new UltraGridColumn(key); Agregar(c, false); }
                 return c;
             }
@@ -105,7 +105,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         public UltraGridColumn this[int indice] => _columnas[indice];
         public int Count => _columnas.Count;
-        public bool Exists(string key) => _columnas.Any(x => x.Key == key);
+        public bool Exists(string key) => _columnas.Any(x => string.Equals(x.Key, key, StringComparison.OrdinalIgnoreCase));
 
         public void AddRange(object[] columnas)
         {
@@ -258,11 +258,11 @@ namespace Infragistics.Win.UltraWinGrid
         {
             if (ListObject is DataRow dr)
                 return dr.Table.Columns.Contains(key) ? dr[key] : Libre(key);
-            PropertyDescriptor p = TypeDescriptor.GetProperties(ListObject)[key];
+            PropertyDescriptor p = TypeDescriptor.GetProperties(ListObject).Find(key, true);
             return p != null ? p.GetValue(ListObject) : Libre(key);
         }
 
-        private object Libre(string key) => _libres.TryGetValue(key, out object v) ? v : null;
+        private object Libre(string key) => _libres.TryGetValue(key.ToLowerInvariant(), out object v) ? v : null;
 
         internal void Escribir(string key, object valor)
         {
@@ -271,8 +271,8 @@ namespace Infragistics.Win.UltraWinGrid
                 dr[key] = valor ?? DBNull.Value;
                 return;
             }
-            PropertyDescriptor p = ListObject is DataRow ? null : TypeDescriptor.GetProperties(ListObject)[key];
-            if (p == null) { _libres[key] = valor; return; }
+            PropertyDescriptor p = ListObject is DataRow ? null : TypeDescriptor.GetProperties(ListObject).Find(key, true);
+            if (p == null) { _libres[key.ToLowerInvariant()] = valor; return; }
             if (valor != null && valor != DBNull.Value && !p.PropertyType.IsInstanceOfType(valor))
                 valor = Convert.ChangeType(valor, Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType);
             p.SetValue(ListObject, valor == DBNull.Value ? null : valor);
@@ -377,7 +377,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             Vista.Columns.Clear();
             var columnas = ColumnasOrigen().ToList();
-            foreach (string libre in Banda.Libres.Where(k => columnas.All(c => c.clave != k)))
+            foreach (string libre in Banda.Libres.Where(k => columnas.All(c => !string.Equals(c.clave, k, StringComparison.OrdinalIgnoreCase))))
                 columnas.Add((libre, typeof(object)));
             foreach (var (clave, tipo) in columnas)
             {
@@ -393,10 +393,13 @@ namespace Infragistics.Win.UltraWinGrid
             CargarFilas();
         }
 
+        private DataGridViewColumn ColumnaVista(string clave) =>
+            Vista.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => string.Equals(c.Name, clave, StringComparison.OrdinalIgnoreCase));
+
         internal void AplicarColumna(UltraGridColumn c)
         {
-            if (!Vista.Columns.Contains(c.Key)) return;
-            DataGridViewColumn columna = Vista.Columns[c.Key];
+            DataGridViewColumn columna = ColumnaVista(c.Key);
+            if (columna == null) return;
             columna.Visible = !c.Hidden;
             columna.HeaderText = c.Header.Caption;
             if (c.Width > 0) columna.Width = c.Width;
@@ -422,7 +425,7 @@ namespace Infragistics.Win.UltraWinGrid
                 fila.Vista = Vista.Rows[i];
                 fila.Vista.Tag = fila;
                 foreach (DataGridViewColumn c in Vista.Columns)
-                    fila.Vista.Cells[c.Index].Value = c is DataGridViewButtonColumn && fila.Leer(c.Name) == null ? c.HeaderText : fila.Leer(c.Name);
+                    fila.Vista.Cells[c.Index].Value = c is DataGridViewButtonColumn && string.IsNullOrEmpty(Convert.ToString(fila.Leer(c.Name))) ? c.HeaderText : fila.Leer(c.Name);
             }
             Vista.CellValueChanged += AlCambiarCelda;
             Filtrar();
@@ -430,9 +433,10 @@ namespace Infragistics.Win.UltraWinGrid
 
         internal void MostrarCelda(UltraGridRow fila, string clave)
         {
-            if (fila.Vista == null || !Vista.Columns.Contains(clave)) return;
+            DataGridViewColumn columna = ColumnaVista(clave);
+            if (fila.Vista == null || columna == null) return;
             Vista.CellValueChanged -= AlCambiarCelda;
-            fila.Vista.Cells[clave].Value = fila.Leer(clave);
+            fila.Vista.Cells[columna.Index].Value = fila.Leer(clave);
             Vista.CellValueChanged += AlCambiarCelda;
         }
 
@@ -447,7 +451,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             _filtro.Controls.Clear();
             _cajasFiltro.Clear();
-            foreach (UltraGridColumn c in Banda.Columns.Where(x => x.AllowRowFiltering == DefaultableBoolean.True && Vista.Columns.Contains(x.Key)))
+            foreach (UltraGridColumn c in Banda.Columns.Where(x => x.AllowRowFiltering == DefaultableBoolean.True && ColumnaVista(x.Key) != null))
             {
                 _filtro.Controls.Add(new Label { Text = c.Header.Caption + ":", AutoSize = true, Padding = new Padding(0, 6, 0, 0) });
                 TextBox caja = new TextBox { Width = 140, Name = c.Key };
