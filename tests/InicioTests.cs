@@ -32,6 +32,15 @@ namespace GestorBasesDatos.Tests
             return principal;
         }
 
+        private static Principal _sesion;
+
+        /// <summary>La ventana principal con el administrador ya ingresado, compartida por las pruebas de pantallas.</summary>
+        public static Principal Sesion()
+        {
+            if (_sesion == null || _sesion.IsDisposed) _sesion = Ingresar();
+            return _sesion;
+        }
+
         public static void Cerrar(Principal principal)
         {
             typeof(Principal).GetField("_Pregunta", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(principal, false);

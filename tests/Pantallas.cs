@@ -18,6 +18,7 @@ namespace GestorBasesDatos.Tests
         {
             public Func<bool> Listo;
             public Action Accion;
+            public bool EsMensaje;
         }
 
         private static readonly System.Collections.Concurrent.BlockingCollection<Action> _trabajos = new System.Collections.Concurrent.BlockingCollection<Action>();
@@ -42,7 +43,12 @@ namespace GestorBasesDatos.Tests
 
         static Pantallas()
         {
-            Thread hilo = new Thread(() => { foreach (Action trabajo in _trabajos.GetConsumingEnumerable()) trabajo(); }) { IsBackground = true };
+            Thread hilo = new Thread(() =>
+            {
+                // Como Application.Run: las continuaciones de los await vuelven a este hilo.
+                SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+                foreach (Action trabajo in _trabajos.GetConsumingEnumerable()) trabajo();
+            }) { IsBackground = true };
             hilo.SetApartmentState(ApartmentState.STA);
             hilo.Start();
         }
@@ -55,10 +61,26 @@ namespace GestorBasesDatos.Tests
             int siguiente = 0;
             Exception error = null;
             Stopwatch reloj = Stopwatch.StartNew();
-            SynchronizationContext contexto = SynchronizationContext.Current ?? new WindowsFormsSynchronizationContext();
+            SynchronizationContext contexto = SynchronizationContext.Current;
             System.Windows.Forms.Timer temporizador = new System.Windows.Forms.Timer { Interval = 50 };
             temporizador.Tick += (s, e) =>
             {
+                if (reloj.Elapsed.TotalSeconds > 60 && error == null)
+                {
+                    // Vencido el plazo se cierran los diálogos modales abiertos para salir del guion.
+                    error = new TimeoutException($"El guion quedó en el paso {siguiente} de {pasos.Length}; abiertos: "
+                        + string.Join(", ", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + (f.GetType().Name == "MessageBoxForm" ? " '" + TextoMensaje(f) + "'" : "")))
+                        + "; mensajes: " + string.Join(" | ", Mensajes));
+                    foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) f.DialogResult = DialogResult.Cancel;
+                }
+                Form mensaje = Mensaje();
+                if (mensaje != null && (siguiente >= pasos.Length || !pasos[siguiente].EsMensaje))
+                {
+                    // Los cuadros de mensaje que el guion no espera se aceptan, guardando su texto.
+                    _respondidos.Add(mensaje);
+                    Mensajes.Add(TextoMensaje(mensaje));
+                    mensaje.DialogResult = DialogResult.OK;
+                }
                 if (siguiente >= pasos.Length || error != null || !pasos[siguiente].Listo()) return;
                 Paso paso = pasos[siguiente++];
                 // La acción va a la cola de mensajes: si abre un diálogo modal, el temporizador sigue.
@@ -68,7 +90,7 @@ namespace GestorBasesDatos.Tests
             try
             {
                 inicio();
-                while (error == null && !(siguiente == pasos.Length && terminado()) && reloj.Elapsed.TotalSeconds < 60)
+                while (error == null && !(siguiente == pasos.Length && terminado()) && reloj.Elapsed.TotalSeconds < 65)
                 {
                     Application.DoEvents();
                     Thread.Sleep(10);
@@ -87,21 +109,33 @@ namespace GestorBasesDatos.Tests
             if (!condicion) throw new Xunit.Sdk.XunitException(mensaje);
         }
 
-        public static T Abierto<T>() where T : Form => Application.OpenForms.OfType<T>().LastOrDefault();
+        private static readonly HashSet<Form> _respondidos = new HashSet<Form>();
 
-        public static Form Mensaje() => Application.OpenForms.Cast<Form>().LastOrDefault(f => f.GetType().Name == "MessageBoxForm");
+        /// <summary>El formulario de ese tipo que está a la vista y sin responder.</summary>
+        public static T Abierto<T>() where T : Form =>
+            Application.OpenForms.OfType<T>().LastOrDefault(f => f.Visible && !f.IsDisposed && f.DialogResult == DialogResult.None);
+
+        public static Form Mensaje() => Application.OpenForms.Cast<Form>().LastOrDefault(f => f.GetType().Name == "MessageBoxForm" && !_respondidos.Contains(f));
 
         public static string TextoMensaje(Form mensaje) =>
             (string)mensaje.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(mensaje);
 
         /// <summary>Responde el cuadro de mensaje abierto, guardando su texto.</summary>
-        public static Paso ResponderMensaje(List<string> textos, DialogResult respuesta = DialogResult.OK) =>
-            Cuando(() => Mensaje() != null, () =>
+        public static Paso ResponderMensaje(List<string> textos, DialogResult respuesta = DialogResult.OK)
+        {
+            Paso paso = Cuando(() => Mensaje() != null, () =>
             {
                 Form mensaje = Mensaje();
+                _respondidos.Add(mensaje);
                 textos.Add(TextoMensaje(mensaje));
                 mensaje.DialogResult = respuesta;
             });
+            paso.EsMensaje = true;
+            return paso;
+        }
+
+        /// <summary>Los textos de los cuadros de mensaje que se aceptaron sin que el guion los esperara.</summary>
+        public static readonly List<string> Mensajes = new List<string>();
 
         /// <summary>Un campo (control o variable) del formulario, aunque sea privado o de una clase base.</summary>
         public static T Campo<T>(object objeto, string nombre)
@@ -117,5 +151,27 @@ namespace GestorBasesDatos.Tests
         public static void Escribir(Form formulario, string control, string texto) => Campo<Control>(formulario, control).Text = texto;
 
         public static void Pulsar(Form formulario, string boton) => Campo<Button>(formulario, boton).PerformClick();
+
+        /// <summary>Pulsa un botón de la barra de herramientas de una pantalla de lista.</summary>
+        public static void Herramienta(Form formulario, string boton) => Campo<ToolStripItem>(formulario, boton).PerformClick();
+
+        /// <summary>Pulsa la herramienta de la cinta de la ventana principal, como el usuario.</summary>
+        public static void Cinta(Form principal, string clave) => Todos(principal).OfType<Button>().First(b => b.Name == clave && b.Visible).PerformClick();
+
+        public static IEnumerable<Control> Todos(Control padre) => padre.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Todos(c)));
+
+        /// <summary>La última pantalla de ese tipo abierta en el panel de la ventana principal.</summary>
+        public static T Pantalla<T>(Form principal) where T : Form => Campo<Panel>(principal, "pnlPrincipal").Controls.OfType<T>().LastOrDefault(f => !f.IsDisposed);
+
+        public static List<string> Valores(Infragistics.Win.UltraWinGrid.UltraGrid grilla, string columna) =>
+            grilla.Rows.Select(f => Convert.ToString(f.Cells[columna].Value)).ToList();
+
+        /// <summary>Hace activa la fila cuya columna tiene ese valor, como un clic del usuario.</summary>
+        public static void Seleccionar(Infragistics.Win.UltraWinGrid.UltraGrid grilla, string columna, string valor)
+        {
+            DataGridView vista = Campo<DataGridView>(grilla, "Vista");
+            DataGridViewRow fila = vista.Rows.Cast<DataGridViewRow>().First(r => Convert.ToString(((Infragistics.Win.UltraWinGrid.UltraGridRow)r.Tag).Cells[columna].Value) == valor);
+            vista.CurrentCell = fila.Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+        }
     }
 }
