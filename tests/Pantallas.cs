@@ -153,7 +153,8 @@ namespace GestorBasesDatos.Tests
         public static void Pulsar(Form formulario, string boton) => Campo<Button>(formulario, boton).PerformClick();
 
         /// <summary>Pulsa un botón de la barra de herramientas de una pantalla de lista.</summary>
-        public static void Herramienta(Form formulario, string boton) => Campo<ToolStripItem>(formulario, boton).PerformClick();
+        public static void Herramienta(Form formulario, string boton) =>
+            ((ToolStripItem)typeof(App_GestorBasesDatos.BaseABM).GetField(boton, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(formulario)).PerformClick();
 
         /// <summary>Pulsa la herramienta de la cinta de la ventana principal, como el usuario.</summary>
         public static void Cinta(Form principal, string clave) => Todos(principal).OfType<Button>().First(b => b.Name == clave && b.Visible).PerformClick();
