@@ -368,7 +368,7 @@ namespace App_GestorBasesDatos.Operaciones
                     if (this.ugEstructuraTabla.Rows.Count > 0)
                     {
                         this.FormatearGrillaEstructura(false);
-                        this.FiltrosGrillaEstructura(new string[] { "Tabla" });
+                        this.FiltrosGrillaEstructura(new string[] { "Tablas" });
                     }
                 }
                 catch (System.Exception ex)
