@@ -16,6 +16,7 @@ case "${1:-test}" in
     dotnet stubs/SqlServerTds/bin/Debug/net10.0/SqlServerTds.dll 14330 --CarpetaDatos="$datos/sqlserver" &
     sqlserver=$!
     trap 'kill $backend $sqlserver 2>/dev/null' EXIT
+    export PATH="$PWD/stubs/calc:$PATH"
     cd 005_AppGestorBasesDatos/bin/Debug/net48
     if [ -n "${DISPLAY:-}" ]; then mono App_GestorBasesDatos.exe; else xvfb-run -a mono App_GestorBasesDatos.exe; fi
     ;;

@@ -16,7 +16,8 @@ namespace GestorBasesDatos.Tests
     public class ServidoresPrueba : IDisposable
     {
         public static readonly string Raiz = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", ".."));
-        private readonly Process _backend, _sqlServer;
+        private static Process _backend;
+        private readonly Process _sqlServer;
         public static readonly string CarpetaSql = Path.Combine(Path.GetTempPath(), "gestor-pruebas-sql-" + Guid.NewGuid().ToString("N"));
 
         /// <summary>La conexión al sustituto de SQL Server, con autenticación de SQL Server.</summary>
@@ -24,16 +25,28 @@ namespace GestorBasesDatos.Tests
         {
             Descripcion = "Pruebas", Servidor = "127.0.0.1,14331", Autenticacion = 1, Usuario = "sa", Password = clave, Activo = true
         };
-        private readonly string _carpeta = Path.Combine(Path.GetTempPath(), "gestor-pruebas-" + Guid.NewGuid().ToString("N"));
+        private static readonly string _carpeta = Path.Combine(Path.GetTempPath(), "gestor-pruebas-" + Guid.NewGuid().ToString("N"));
 
         public ServidoresPrueba()
         {
-            _backend = Arrancar(Path.Combine(Raiz, "stubs", "BackendApi", "bin", "Debug", "net10.0", "BackendApi.dll"),
-                "--urls http://127.0.0.1:5079 --CarpetaDatos=" + Path.Combine(_carpeta, "backend"));
             _sqlServer = Arrancar(Path.Combine(Raiz, "stubs", "SqlServerTds", "bin", "Debug", "net10.0", "SqlServerTds.dll"),
                 "14331 --CarpetaDatos=" + CarpetaSql);
-            for (int i = 0; i < 100 && !new Negocios().GetConfig().Result; i++)
+            ArrancarBackend();
+        }
+
+        /// <summary>Arranca el back end sobre la misma carpeta de datos; los argumentos extra cambian sus ajustes.</summary>
+        public static void ArrancarBackend(string ajustes = "")
+        {
+            _backend = Arrancar(Path.Combine(Raiz, "stubs", "BackendApi", "bin", "Debug", "net10.0", "BackendApi.dll"),
+                "--urls http://127.0.0.1:5079 --CarpetaDatos=" + Path.Combine(_carpeta, "backend") + " " + ajustes);
+            for (int i = 0; i < 100 && !System.Threading.Tasks.Task.Run(() => new Negocios().GetConfig()).Result; i++)
                 Thread.Sleep(200);
+        }
+
+        public static void DetenerBackend()
+        {
+            if (!_backend.HasExited) _backend.Kill();
+            _backend.WaitForExit();
         }
 
         private static Process Arrancar(string dll, string argumentos)
@@ -43,11 +56,9 @@ namespace GestorBasesDatos.Tests
 
         public void Dispose()
         {
-            foreach (Process servidor in new[] { _backend, _sqlServer })
-            {
-                if (!servidor.HasExited) servidor.Kill();
-                servidor.WaitForExit();
-            }
+            DetenerBackend();
+            if (!_sqlServer.HasExited) _sqlServer.Kill();
+            _sqlServer.WaitForExit();
             Directory.Delete(_carpeta, true);
             Directory.Delete(CarpetaSql, true);
         }

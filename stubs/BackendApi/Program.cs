@@ -2,7 +2,6 @@
 // Atiende las rutas que llama la capa de negocios (003_CapaNegocios) y guarda los datos en un archivo JSON
 // de la carpeta de datos (ajuste CarpetaDatos), copiado de semilla.json la primera vez.
 // Uso: dotnet BackendApi.dll --urls http://127.0.0.1:PUERTO [--CarpetaDatos=RUTA]
-using System.Collections.Concurrent;
 using System.Globalization;
 using System.Text.Json;
 using System.Text.Json.Nodes;
@@ -17,7 +16,14 @@ string archivo = Path.Combine(carpeta, "datos.json");
 if (!File.Exists(archivo))
     File.Copy(Path.Combine(AppContext.BaseDirectory, "semilla.json"), archivo);
 JsonObject datos = JsonNode.Parse(File.ReadAllText(archivo)).AsObject();
-var tokens = new ConcurrentDictionary<string, bool>();
+// Los tokens van firmados con la clave de los ajustes, así siguen valiendo si el servidor se reinicia.
+string Firmar(string usuario) => Convert.ToHexString(System.Security.Cryptography.HMACSHA256.HashData(
+    System.Text.Encoding.UTF8.GetBytes(cfg["ClaveTokens"]), System.Text.Encoding.UTF8.GetBytes(usuario)));
+bool TokenValido(string token)
+{
+    int punto = token.LastIndexOf('.');
+    return punto > 0 && Firmar(token.Substring(0, punto)) == token.Substring(punto + 1);
+}
 object bloqueo = new object();
 
 #region Utilidades
@@ -111,7 +117,7 @@ app.Use(async (ctx, siguiente) =>
     string ruta = ctx.Request.Path.Value ?? "";
     string auth = ctx.Request.Headers.Authorization.ToString();
     if (!ruta.Contains("/Autenticacion/", StringComparison.OrdinalIgnoreCase)
-        && !(auth.StartsWith("Bearer ") && tokens.ContainsKey(auth.Substring(7))))
+        && !(auth.StartsWith("Bearer ") && TokenValido(auth.Substring(7))))
     {
         ctx.Response.StatusCode = 401;
         await ctx.Response.WriteAsJsonAsync(new { status = 401, mensaje = "Token inválido o ausente", response = (object)null });
@@ -131,9 +137,8 @@ app.MapPost("/Autenticacion/GetToken", async (HttpRequest req) =>
         string.Equals(Texto(u["CodigoUsuario"]), Texto(cred["user"]), StringComparison.OrdinalIgnoreCase));
     if (usuario == null || !Activo(usuario) || usuario["Clave"] == null || Texto(usuario["Clave"]) != Texto(cred["pass"]))
         return Results.Text("Usuario o clave incorrectos", statusCode: 401);
-    string token = Guid.NewGuid().ToString("N");
-    tokens[token] = true;
-    return Results.Json(new { Token = token });
+    string usuarioToken = Texto(usuario["CodigoUsuario"]) + "-" + DateTime.UtcNow.Ticks;
+    return Results.Json(new { Token = usuarioToken + "." + Firmar(usuarioToken) });
 });
 
 #endregion
