@@ -363,7 +363,7 @@ namespace App_GestorBasesDatos.Configuracion
                             cmbVersionHasta.DataSource = cVersionHasta;
                         }
 
-                        if (cmbVersionHasta.DataSource != null && cmbVersionDesde.Items.Count > 0)
+                        if (cmbVersionHasta.DataSource != null && cmbVersionHasta.Items.Count > 0)
                         {
                             cmbVersionHasta.DisplayMember = "Version";
                             cmbVersionHasta.ValueMember = "Version";

@@ -110,13 +110,13 @@ namespace App_GestorBasesDatos.Configuracion
 
             if (StateForm == StateForm.Alta)
             {
-                LogosFormularios(46);
+                LogosFormularios(4);
 
                 TituloFormulario("Ingreso de Nuevo Script.-");
             }
             else if (StateForm == StateForm.Modificacion)
             {
-                LogosFormularios(47);
+                LogosFormularios(7);
 
                 TituloFormulario("Modificación de Script.-");
 
@@ -135,7 +135,7 @@ namespace App_GestorBasesDatos.Configuracion
             }
             else if (StateForm == StateForm.Copiar)
             {
-                LogosFormularios(48);
+                LogosFormularios(6);
 
                 TituloFormulario("Copia de Script Existente.-");
             }

@@ -424,7 +424,7 @@ namespace App_GestorBasesDatos.Configuracion
                             cmbVersionHasta.DataSource = resultadoLista1;
                         }
 
-                        if (cmbVersionHasta.DataSource != null && cmbVersionDesde.Items.Count != 0)
+                        if (cmbVersionHasta.DataSource != null && cmbVersionHasta.Items.Count != 0)
                         {
                             cmbVersionHasta.DisplayMember = "Version";
                             cmbVersionHasta.ValueMember = "Version";

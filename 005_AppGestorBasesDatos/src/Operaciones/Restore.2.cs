@@ -58,7 +58,7 @@ namespace App_GestorBasesDatos.Operaciones
                     }
                     List<Script> uSelectHasta = Entidades.uScripts.Where(p => p.Sistema == (int)cmbAplicativos.SelectedValue && p.TipoScripts == 1).OrderByDescending(x => x.Version).ToList();
                     cmbVersionHasta.DataSource = uSelectHasta;
-                    if (cmbVersionHasta.DataSource != null && cmbVersionDesde.Items.Count > 0)
+                    if (cmbVersionHasta.DataSource != null && cmbVersionHasta.Items.Count > 0)
                     {
                         cmbVersionHasta.DisplayMember = "Version";
                         cmbVersionHasta.ValueMember = "Version";

@@ -1,0 +1,99 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using App_GestorBasesDatos;
+using App_GestorBasesDatos.Configuracion;
+using CapaEntidades;
+using Infragistics.Win.UltraWinGrid;
+using Xunit;
+using static GestorBasesDatos.Tests.Pantallas;
+
+namespace GestorBasesDatos.Tests
+{
+    /// <summary>
+    /// Procedimientos > Script's Sistema: alta, búsqueda, baja y exportación a archivos .sql.
+    /// </summary>
+    [Collection("Servidores")]
+    public class ScriptsTests
+    {
+        private readonly List<string> _mensajes = new List<string>();
+
+        public ScriptsTests()
+        {
+            Mensajes.Clear();
+        }
+
+        private static ScriptSistemaABM Abrir()
+        {
+            Principal principal = InicioTests.Sesion();
+            ScriptSistemaABM pantalla = null;
+            Guion(() => Cinta(principal, "btnScriptSistema"), () => (pantalla = Pantalla<ScriptSistemaABM>(principal)) != null);
+            return pantalla;
+        }
+
+        private void Alta(ScriptSistemaABM lista, string version, System.Func<bool> terminado) =>
+            Guion(() => Herramienta(lista, "tsbAgregar"), () => Abierto<ScriptSistemaDetalle>() == null && terminado(),
+                Cuando(() => Abierto<ScriptSistemaDetalle>() != null, () =>
+                {
+                    ScriptSistemaDetalle detalle = Abierto<ScriptSistemaDetalle>();
+                    Campo<ComboBox>(detalle, "cmbAplicativo").SelectedValue = 1;
+                    Campo<ComboBox>(detalle, "cmbTiposScripts").SelectedValue = 2;
+                    Escribir(detalle, "uteVersion", version);
+                    Escribir(detalle, "uteDescripcion", "Script de prueba");
+                    Campo<RichTextBox>(detalle, "uteScriptVersion").Text = "CREATE TABLE Prueba (Id int)\nGO\nINSERT INTO Prueba VALUES (1)";
+                    Pulsar(detalle, "btnAceptarDeta");
+                }),
+                Cuando(() => version != "" || Mensaje() == null && Mensajes.Count > 0, () => { if (version == "") Pulsar(Abierto<ScriptSistemaDetalle>(), "btnCancelarDeta"); }));
+
+        [Fact]
+        public void Scripts_AltaConSusLineasBusquedaYBaja_YRechazaSinVersion() => EnHiloUI(() =>
+        {
+            ScriptSistemaABM lista = Abrir();
+            UltraGrid grilla = Campo<UltraGrid>(lista, "ugBaseABM");
+            Alta(lista, "", () => true);
+            Assert.Equal("La Version del Script no puede ser vacia", Mensajes.Last());
+
+            Alta(lista, "26.01.01.1", () => Entidades.uScripts.Any(s => s.Version == "26.01.01.1"));
+            Assert.Equal("Incorporación de Scripts. Exitosa!!!", Mensajes.Last());
+            Assert.Equal("CREATE TABLE Prueba (Id int)\r\nGO\r\nINSERT INTO Prueba VALUES (1)", Entidades.uScripts.Single(s => s.Version == "26.01.01.1").ScriptVersion);
+
+            ToolStripTextBox buscar = (ToolStripTextBox)typeof(BaseABM).GetField("txtBuscarScript", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(lista);
+            buscar.Text = "prueba insert";
+            Herramienta(lista, "tsbBuscarScript");
+            Assert.Equal(new[] { "26.01.01.1" }, Valores(grilla, "Version"));
+
+            Seleccionar(grilla, "Version", "26.01.01.1");
+            Guion(() => Herramienta(lista, "tsbEliminar"), () => !Entidades.uScripts.Any(s => s.Version == "26.01.01.1") && !Valores(grilla, "Version").Contains("26.01.01.1"),
+                ResponderMensaje(_mensajes, DialogResult.Yes));
+            lista.Close();
+        });
+
+        [Fact]
+        public void Exportar_EscribeUnArchivoSqlPorScriptMarcado() => EnHiloUI(() =>
+        {
+            ScriptSistemaABM lista = Abrir();
+            string carpeta = Path.Combine(Path.GetTempPath(), "gestor-exportar-" + System.Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(carpeta);
+            Guion(() => Herramienta(lista, "tsmExportarSQL"), () => Abierto<ScriptSistemaExportar>() == null,
+                Cuando(() => Abierto<ScriptSistemaExportar>() != null, () =>
+                {
+                    ScriptSistemaExportar exportar = Abierto<ScriptSistemaExportar>();
+                    Campo<Button>(exportar, "btnConsultarScripts").PerformClick();
+                    UltraGrid descarga = Campo<UltraGrid>(exportar, "ugDescarga");
+                    descarga.Rows.First(f => f.Cells["Version"].Value.ToString() == "25.01.02.1").Cells["Check"].Value = true;
+                    Escribir(exportar, "uteCampoUbicacionBase", carpeta);
+                    Pulsar(exportar, "btnProcesar");
+                }),
+                ResponderMensaje(_mensajes, DialogResult.Yes),
+                ResponderMensaje(_mensajes),
+                Cuando(() => Mensaje() == null, () => Abierto<ScriptSistemaExportar>().Close()));
+            Assert.Equal("Proceso de Guardado finalizado Correctamente!!!", _mensajes.Last());
+            string archivo = Directory.GetFiles(carpeta).Single();
+            Assert.Equal("SIGA-MD_v25.01.02.1_VariosVersion.sql", Path.GetFileName(archivo));
+            Assert.Equal("INSERT INTO Clientes VALUES (1, 'Primero')\r\n", File.ReadAllText(archivo));
+            Directory.Delete(carpeta, true);
+            lista.Close();
+        });
+    }
+}
