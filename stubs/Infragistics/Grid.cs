@@ -403,13 +403,21 @@ namespace Infragistics.Win.UltraWinGrid
             columna.Visible = !c.Hidden;
             columna.HeaderText = c.Header.Caption;
             if (c.Width > 0) columna.Width = c.Width;
-            if (c.Header.VisiblePosition >= 0) columna.DisplayIndex = Math.Min(c.Header.VisiblePosition, Vista.Columns.Count - 1);
+            if (c.Header.VisiblePosition >= 0) Reordenar();
             columna.ReadOnly = c.CellActivation != Activation.AllowEdit || DisplayLayout.Override.AllowUpdate == DefaultableBoolean.False;
             columna.DefaultCellStyle.Format = c.Format;
             if (c.NullText != null) columna.DefaultCellStyle.NullValue = c.NullText;
             if (c.CellAppearance.TextHAlignAsString != null)
                 columna.DefaultCellStyle.Alignment = c.CellAppearance.TextHAlignAsString == "Right" ? DataGridViewContentAlignment.MiddleRight
                     : c.CellAppearance.TextHAlignAsString == "Center" ? DataGridViewContentAlignment.MiddleCenter : DataGridViewContentAlignment.MiddleLeft;
+        }
+
+        /// <summary>Las columnas se muestran por su posición visible; las que no tienen van al final.</summary>
+        private void Reordenar()
+        {
+            var orden = Banda.Columns.Where(x => ColumnaVista(x.Key) != null)
+                .OrderBy(x => x.Header.VisiblePosition < 0 ? int.MaxValue : x.Header.VisiblePosition).ToList();
+            for (int i = 0; i < orden.Count; i++) ColumnaVista(orden[i].Key).DisplayIndex = i;
         }
 
         internal void CargarFilas()
