@@ -25,31 +25,15 @@ namespace GestorBasesDatos.Tests
             Mensajes.Clear();
         }
 
-        private static T Abrir<T>(string herramienta) where T : Form
-        {
-            Principal principal = InicioTests.Sesion();
-            T pantalla = null;
-            Guion(() => Cinta(principal, herramienta), () => (pantalla = Pantalla<T>(principal)) != null);
-            return pantalla;
-        }
 
-        private static bool Cargando(Form lista) => Campo<Infragistics.Win.UltraWinStatusBar.UltraStatusBar>(lista, "usbBaseABM").Panels[0].Visible;
 
-        private static void Detalle(Form lista, string herramienta, System.Action<ConexionesDetalle> completar, System.Func<bool> terminado) =>
-            Guion(() => Herramienta(lista, herramienta), () => Abierto<ConexionesDetalle>() == null && !Cargando(lista) && terminado(),
-                Cuando(() => Abierto<ConexionesDetalle>() != null, () =>
-                {
-                    ConexionesDetalle detalle = Abierto<ConexionesDetalle>();
-                    completar(detalle);
-                    Pulsar(detalle, "btnAceptarDeta");
-                }));
 
         [Fact]
         public void Conexiones_AltaPruebaModificacionCopiaYBaja() => EnHiloUI(() =>
         {
             ConexionesABM lista = Abrir<ConexionesABM>("btnConexiones");
             UltraGrid grilla = Campo<UltraGrid>(lista, "ugBaseABM");
-            Detalle(lista, "tsbAgregar", d =>
+            Detalle<ConexionesDetalle>(lista, "tsbAgregar", d =>
             {
                 Escribir(d, "uteDescripcion", "Propia");
                 Campo<ComboBox>(d, "cmbServidores").Text = "127.0.0.1,14331";
@@ -63,9 +47,9 @@ namespace GestorBasesDatos.Tests
             Assert.Contains(Entidades.uConexiones, c => c.Descripcion == "Propia" && c.NombreTipoConex == "Privada" && c.Servidor == "127.0.0.1,14331");
 
             Seleccionar(grilla, "Descripcion", "Propia");
-            Detalle(lista, "tsbEditar", d => Escribir(d, "uteDescripcion", "Propia editada"), () => Valores(grilla, "Descripcion").Contains("Propia editada"));
+            Detalle<ConexionesDetalle>(lista, "tsbEditar", d => Escribir(d, "uteDescripcion", "Propia editada"), () => Valores(grilla, "Descripcion").Contains("Propia editada"));
             Seleccionar(grilla, "Descripcion", "Propia editada");
-            Detalle(lista, "tsbCopiar", d => Escribir(d, "uteDescripcion", "Copia"), () => Valores(grilla, "Descripcion").Contains("Copia"));
+            Detalle<ConexionesDetalle>(lista, "tsbCopiar", d => Escribir(d, "uteDescripcion", "Copia"), () => Valores(grilla, "Descripcion").Contains("Copia"));
             Assert.Contains("Propia editada", Valores(grilla, "Descripcion"));
 
             foreach (string descripcion in new[] { "Copia", "Propia editada" })

@@ -24,26 +24,7 @@ namespace GestorBasesDatos.Tests
             Mensajes.Clear();
         }
 
-        private static T Abrir<T>(string herramienta) where T : Form
-        {
-            Principal principal = InicioTests.Sesion();
-            T pantalla = null;
-            Guion(() => Cinta(principal, herramienta), () => (pantalla = Pantalla<T>(principal)) != null);
-            return pantalla;
-        }
 
-        /// <summary>Pulsa una herramienta, completa el detalle que abre y acepta, hasta que la condición se cumpla.</summary>
-        /// <summary>True mientras la lista recarga sus datos (el panel "Cargando Datos..." está a la vista).</summary>
-        private static bool Cargando(Form lista) => Campo<Infragistics.Win.UltraWinStatusBar.UltraStatusBar>(lista, "usbBaseABM").Panels[0].Visible;
-
-        private void Detalle<T>(Form lista, string herramienta, Action<T> completar, Func<bool> terminado) where T : Form =>
-            Guion(() => Herramienta(lista, herramienta), () => Abierto<T>() == null && !Cargando(lista) && terminado(),
-                Cuando(() => Abierto<T>() != null, () =>
-                {
-                    T detalle = Abierto<T>();
-                    completar(detalle);
-                    Pulsar(detalle, "btnAceptarDeta");
-                }));
 
         private void Eliminar(Form lista, UltraGrid grilla, Func<bool> terminado) =>
             Guion(() => Herramienta(lista, "tsbEliminar"), () => !Cargando(lista) && terminado(), ResponderMensaje(_mensajes, DialogResult.Yes), ResponderMensaje(_mensajes));

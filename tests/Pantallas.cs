@@ -161,6 +161,29 @@ namespace GestorBasesDatos.Tests
 
         public static IEnumerable<Control> Todos(Control padre) => padre.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Todos(c)));
 
+        /// <summary>Abre una pantalla desde la cinta de la ventana principal, con el administrador ingresado.</summary>
+        public static T Abrir<T>(string herramienta) where T : Form
+        {
+            Form principal = InicioTests.Sesion();
+            T pantalla = null;
+            Guion(() => Cinta(principal, herramienta), () => (pantalla = Pantalla<T>(principal)) != null);
+            return pantalla;
+        }
+
+        /// <summary>Pulsa una herramienta, completa el detalle que abre y acepta, hasta que la condición se cumpla.</summary>
+
+        public static void Detalle<T>(Form lista, string herramienta, Action<T> completar, Func<bool> terminado) where T : Form =>
+            Guion(() => Herramienta(lista, herramienta), () => Abierto<T>() == null && !Cargando(lista) && terminado(),
+                Cuando(() => Abierto<T>() != null, () =>
+                {
+                    T detalle = Abierto<T>();
+                    completar(detalle);
+                    Pulsar(detalle, "btnAceptarDeta");
+                }));
+
+        /// <summary>True mientras una lista recarga sus datos (el panel "Cargando Datos..." está a la vista).</summary>
+        public static bool Cargando(Form lista) => Campo<Infragistics.Win.UltraWinStatusBar.UltraStatusBar>(lista, "usbBaseABM").Panels[0].Visible;
+
         /// <summary>La última pantalla de ese tipo abierta en el panel de la ventana principal.</summary>
         public static T Pantalla<T>(Form principal) where T : Form => Campo<Panel>(principal, "pnlPrincipal").Controls.OfType<T>().LastOrDefault(f => !f.IsDisposed);
 

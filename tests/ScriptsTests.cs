@@ -24,13 +24,6 @@ namespace GestorBasesDatos.Tests
             Mensajes.Clear();
         }
 
-        private static ScriptSistemaABM Abrir()
-        {
-            Principal principal = InicioTests.Sesion();
-            ScriptSistemaABM pantalla = null;
-            Guion(() => Cinta(principal, "btnScriptSistema"), () => (pantalla = Pantalla<ScriptSistemaABM>(principal)) != null);
-            return pantalla;
-        }
 
         private void Alta(ScriptSistemaABM lista, string version, System.Func<bool> terminado) =>
             Guion(() => Herramienta(lista, "tsbAgregar"), () => Abierto<ScriptSistemaDetalle>() == null && terminado(),
@@ -49,7 +42,7 @@ namespace GestorBasesDatos.Tests
         [Fact]
         public void Scripts_AltaConSusLineasBusquedaYBaja_YRechazaSinVersion() => EnHiloUI(() =>
         {
-            ScriptSistemaABM lista = Abrir();
+            ScriptSistemaABM lista = Abrir<ScriptSistemaABM>("btnScriptSistema");
             UltraGrid grilla = Campo<UltraGrid>(lista, "ugBaseABM");
             Alta(lista, "", () => true);
             Assert.Equal("La Version del Script no puede ser vacia", Mensajes.Last());
@@ -72,7 +65,7 @@ namespace GestorBasesDatos.Tests
         [Fact]
         public void Exportar_EscribeUnArchivoSqlPorScriptMarcado() => EnHiloUI(() =>
         {
-            ScriptSistemaABM lista = Abrir();
+            ScriptSistemaABM lista = Abrir<ScriptSistemaABM>("btnScriptSistema");
             string carpeta = Path.Combine(Path.GetTempPath(), "gestor-exportar-" + System.Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(carpeta);
             Guion(() => Herramienta(lista, "tsmExportarSQL"), () => Abierto<ScriptSistemaExportar>() == null,

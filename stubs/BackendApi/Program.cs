@@ -114,6 +114,8 @@ IResult Eliminar(string tabla, Func<JsonNode, bool> filtro, string mensaje)
 // Todo pedido, salvo los de Autenticacion, lleva un token emitido por GetToken.
 app.Use(async (ctx, siguiente) =>
 {
+    // Sin conexiones persistentes: un cliente no queda atado a una conexión de un servidor ya detenido.
+    ctx.Response.Headers.Connection = "close";
     string ruta = ctx.Request.Path.Value ?? "";
     string auth = ctx.Request.Headers.Authorization.ToString();
     if (!ruta.Contains("/Autenticacion/", StringComparison.OrdinalIgnoreCase)
