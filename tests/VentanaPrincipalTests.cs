@@ -43,6 +43,9 @@ namespace GestorBasesDatos.Tests
         public void VigilanciaDelBackEnd_AvisaLaCaidaYRecargaAlVolver_YAvisaLaVersionNueva() => EnHiloUI(() =>
         {
             Principal principal = InicioTests.Sesion();
+            // Los tics los da la prueba: el temporizador real no debe cruzarse con ellos.
+            Timer temporizador = Campo<Timer>(principal, "tmrConexion");
+            temporizador.Enabled = false;
             ServidoresPrueba.DetenerBackend();
             Guion(() => Tic(principal), () => Panel(principal, Enumeraciones.BarraEstado.PanelVersionAPI) == "Vrs API:  ");
             Assert.StartsWith("No se pudo establecer conexión con el Servidor de Aplicación", Panel(principal, Enumeraciones.BarraEstado.PanelMensaje));
@@ -64,6 +67,7 @@ namespace GestorBasesDatos.Tests
 
             ServidoresPrueba.DetenerBackend();
             ServidoresPrueba.ArrancarBackend();
+            temporizador.Enabled = true;
         });
 
         [Fact]
