@@ -25,7 +25,7 @@ namespace CapaNegocios
             Invitado = 3
         }
 
-                #region "Propiedades y Variables"
+        #region "Propiedades y Variables"
         string _controlador = $"{ConfigurationManager.AppSettings["baseUrl"]}Perfiles/";
         #endregion
 
