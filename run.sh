@@ -6,7 +6,16 @@ export MONO_IOMAP=all
 case "${1:-test}" in
   test)
     dotnet build GestorBasesDatos.sln -nologo -v q
-    xvfb-run -a dotnet test GestorBasesDatos.sln --no-build -nologo
+    # Mono puede caerse en código nativo de Windows Forms; sólo en ese caso se repite la corrida una vez.
+    salida=$(mktemp)
+    if ! xvfb-run -a dotnet test GestorBasesDatos.sln --no-build -nologo 2>&1 | tee "$salida"; then
+      grep -q "Test host process crashed" "$salida" || exit 1
+      echo "La corrida se cayó en Mono; se repite una vez."
+      pkill -f "BackendApi.dll --urls http://127.0.0.1:5079" || true
+      pkill -f "SqlServerTds.dll 14331" || true
+      sleep 1
+      xvfb-run -a dotnet test GestorBasesDatos.sln --no-build -nologo
+    fi
     ;;
   start)
     dotnet build GestorBasesDatos.sln -nologo -v q
