@@ -63,6 +63,27 @@ namespace GestorBasesDatos.Tests
         });
 
         [Fact]
+        public void ExportarExcel_EscribeLasFilasComoLasMuestraLaGrilla() => EnHiloUI(() =>
+        {
+            ScriptSistemaABM lista = Abrir<ScriptSistemaABM>("btnScriptSistema");
+            Campo<Button>(lista, "btnConsultarScripts").PerformClick();
+            string archivo = Path.Combine(Path.GetTempPath(), "gestor-excel-" + System.Guid.NewGuid().ToString("N") + ".xls");
+            Guion(() => Herramienta(lista, "tsmExportarExcel"), () => File.Exists(archivo) && Mensajes.Count > 0,
+                Cuando(() => Application.OpenForms.Cast<Form>().Any(f => f.GetType().Name == "DialogForm" && f.Visible), () =>
+                {
+                    Form dialogo = Application.OpenForms.Cast<Form>().Last(f => f.GetType().Name == "DialogForm");
+                    Todos(dialogo).OfType<ComboBox>().First(c => c.Text.EndsWith(".xls")).Text = archivo;
+                    Todos(dialogo).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
+                }));
+            string planilla = File.ReadAllText(archivo);
+            Assert.Equal("Exportación finalizada.", Mensajes.Last());
+            Assert.True(planilla.IndexOf(">Aplicativo<") < planilla.IndexOf(">Versión<"));
+            Assert.Contains(">Tabla de proveedores<", planilla);
+            File.Delete(archivo);
+            lista.Close();
+        });
+
+        [Fact]
         public void Exportar_EscribeUnArchivoSqlPorScriptMarcado() => EnHiloUI(() =>
         {
             ScriptSistemaABM lista = Abrir<ScriptSistemaABM>("btnScriptSistema");
