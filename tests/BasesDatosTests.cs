@@ -43,7 +43,7 @@ namespace GestorBasesDatos.Tests
         }
 
         /// <summary>Pulsa el botón de la celda de una columna en la fila que tiene ese valor.</summary>
-        public static void PulsarCelda(UltraGrid grilla, string columnaBoton, string columna, string valor)
+        internal static void PulsarCelda(UltraGrid grilla, string columnaBoton, string columna, string valor)
         {
             DataGridView vista = Campo<DataGridView>(grilla, "Vista");
             DataGridViewRow fila = vista.Rows.Cast<DataGridViewRow>().First(r => System.Convert.ToString(((UltraGridRow)r.Tag).Cells[columna].Value) == valor);

@@ -41,7 +41,7 @@ namespace GestorBasesDatos.Tests
             return _sesion;
         }
 
-        public static void Cerrar(Principal principal)
+        internal static void Cerrar(Principal principal)
         {
             typeof(Principal).GetField("_Pregunta", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(principal, false);
             principal.Close();
