@@ -11,7 +11,6 @@ namespace App_GestorBasesDatos
         {
             ResourceCustomizer.SetCustomizedString("ApplicationMenu", "Menú");
             ResourceCustomizer.SetCustomizedString("GroupByBoxPrompt", "Arrastre un título de columna aquí para agrupar.");
-            ResourceCustomizer.SetCustomizedString("FilterRowPrompt", "Filtro");
         }
     }
 }

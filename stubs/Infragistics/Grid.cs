@@ -103,9 +103,6 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
-        public UltraGridColumn this[int indice] => _columnas[indice];
-        public int Count => _columnas.Count;
-        public bool Exists(string key) => _columnas.Any(x => string.Equals(x.Key, key, StringComparison.OrdinalIgnoreCase));
 
         public void AddRange(object[] columnas)
         {
@@ -143,7 +140,6 @@ namespace Infragistics.Win.UltraWinGrid
     {
         internal readonly List<UltraGridBand> Bandas = new List<UltraGridBand>();
         public UltraGridBand this[int indice] => Bandas[indice];
-        public int Count => Bandas.Count;
     }
 
     public class BandsSerializer
@@ -287,7 +283,6 @@ namespace Infragistics.Win.UltraWinGrid
         public int Count => _grilla.Filas.Count;
         /// <summary>Filas que pasan el filtro de la grilla.</summary>
         public int FilteredInRowCount => _grilla.Filas.Count(f => !f.IsFilteredOut);
-        public UltraGridRow this[int indice] => this.ElementAt(indice);
 
         public void Refresh(RefreshRow accion)
         {

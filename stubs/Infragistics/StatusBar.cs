@@ -8,11 +8,7 @@ namespace Infragistics.Win.UltraWinStatusBar
 {
     public delegate void PanelEventHandler(object sender, PanelEventArgs e);
 
-    public class PanelEventArgs : EventArgs
-    {
-        public PanelEventArgs(UltraStatusPanel panel) { Panel = panel; }
-        public UltraStatusPanel Panel { get; }
-    }
+    public class PanelEventArgs : EventArgs { }
 
     public enum PanelSizingMode { Default, Fixed, Spring, Automatic, Adjustable }
     public enum PanelStyle { Default, Text, Button, ProgressBar }
@@ -63,7 +59,7 @@ namespace Infragistics.Win.UltraWinStatusBar
                 Item = new ToolStripButton { DisplayStyle = ToolStripItemDisplayStyle.ImageAndText };
             else
                 Item = new ToolStripStatusLabel { Spring = SizingMode == PanelSizingMode.Spring, TextAlign = System.Drawing.ContentAlignment.MiddleLeft };
-            Item.Click += (s, e) => { if (Style == PanelStyle.Button) Barra?.AlPulsarPanel(this); };
+            Item.Click += (s, e) => { if (Style == PanelStyle.Button) Barra?.AlPulsarPanel(); };
             Item.Image = Appearance?.ResolverImagen(Barra?.ImageList);
             Actualizar();
             return Item;
@@ -98,8 +94,6 @@ namespace Infragistics.Win.UltraWinStatusBar
 
         public UltraStatusPanel this[int indice] => _paneles[indice];
 
-        public int Count => _paneles.Count;
-
         public void AddRange(UltraStatusPanel[] paneles)
         {
             foreach (UltraStatusPanel panel in paneles)
@@ -127,7 +121,7 @@ namespace Infragistics.Win.UltraWinStatusBar
         public Appearance Appearance { get; set; }
         public ViewStyle ViewStyle { get; set; }
 
-        internal void AlPulsarPanel(UltraStatusPanel panel) => ButtonClick?.Invoke(this, new PanelEventArgs(panel));
+        internal void AlPulsarPanel() => ButtonClick?.Invoke(this, new PanelEventArgs());
 
         public void BeginInit() { }
         public void EndInit() { }

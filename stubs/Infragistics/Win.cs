@@ -13,8 +13,7 @@ namespace Infragistics.Shared
         private static readonly Dictionary<string, string> _textos = new Dictionary<string, string>
         {
             { "ApplicationMenu", "Menu" },
-            { "GroupByBoxPrompt", "Drag a column header here to group by that column" },
-            { "FilterRowPrompt", "Filter" }
+            { "GroupByBoxPrompt", "Drag a column header here to group by that column" }
         };
 
         public static void SetCustomizedString(string nombre, string texto) => _textos[nombre] = texto;
