@@ -509,7 +509,6 @@ namespace CapaEntidades
             Nuevo = Insertar,
             Add = Insertar,
             NEW = Insertar,
-            Guardar = Insertar,
             Modificacion = Actualizar,
             Modificar = Actualizar,
             Editar = Actualizar,
@@ -517,6 +516,7 @@ namespace CapaEntidades
             MODIFY = Actualizar,
             Copia = Copiar,
             Duplicar = Copiar,
+            Guardar = Copiar,
             Copy = Copiar,
             COPY = Copiar,
             Ver = Consultar

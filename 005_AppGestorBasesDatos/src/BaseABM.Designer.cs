@@ -137,7 +137,6 @@ namespace App_GestorBasesDatos
             this.tsbCopiar.Image = ((System.Drawing.Image)(resources.GetObject("tsbCopiar.Image")));
             this.tsbCopiar.Name = "tsbCopiar";
             this.tsbCopiar.Text = "Copiar";
-            this.tsbCopiar.Visible = false;
             this.tsbCopiar.Click += new System.EventHandler(this.tsbCopiar_Click);
             // 
             // tsbEliminar

@@ -28,6 +28,8 @@ namespace App_GestorBasesDatos
         public BaseABM()
         {
             this.InitializeComponent();
+            // Mono da al cuadro de búsqueda el ancho de su texto: vacío, no se vería ni tomaría el foco.
+            this.txtBuscarScript.TextBox.MinimumSize = new System.Drawing.Size(this.txtBuscarScript.Width, 0);
         }
 
         #region Metodos Públicos

@@ -33,6 +33,7 @@ namespace Subro.Controls
         public DataGridViewGrouper(DataGridView grilla)
         {
             _grilla = grilla;
+            _grilla.CellPainting += AlPintarCelda;
             _grilla.RowPostPaint += AlPintarFila;
             _grilla.DataBindingComplete += (s, e) => Marcar();
             _grilla.Sorted += (s, e) => Marcar();
@@ -63,12 +64,24 @@ namespace Subro.Controls
         private void Marcar()
         {
             foreach (DataGridViewRow fila in _grilla.Rows)
-            {
-                bool inicio = EmpiezaGrupo(fila.Index);
-                fila.DefaultCellStyle.Padding = new Padding(0, inicio ? AltoEncabezado : 0, 0, 0);
-                fila.DefaultCellStyle.Alignment = inicio ? DataGridViewContentAlignment.BottomLeft : DataGridViewContentAlignment.NotSet;
-                fila.Height = _grilla.RowTemplate.Height + (inicio ? AltoEncabezado : 0);
-            }
+                fila.Height = _grilla.RowTemplate.Height + (EmpiezaGrupo(fila.Index) ? AltoEncabezado : 0);
+        }
+
+        /// <summary>
+        /// Las celdas de la primera fila de cada grupo se pintan debajo del encabezado (Mono no respeta el
+        /// relleno de la celda).
+        /// </summary>
+        private void AlPintarCelda(object sender, DataGridViewCellPaintingEventArgs e)
+        {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0 || !EmpiezaGrupo(e.RowIndex)) return;
+            bool seleccionada = (e.State & DataGridViewElementStates.Selected) != 0;
+            using (Brush fondo = new SolidBrush(seleccionada ? e.CellStyle.SelectionBackColor : e.CellStyle.BackColor))
+                e.Graphics.FillRectangle(fondo, e.CellBounds);
+            e.Paint(e.ClipBounds, DataGridViewPaintParts.Border);
+            Rectangle celda = Rectangle.FromLTRB(e.CellBounds.Left, e.CellBounds.Top + AltoEncabezado, e.CellBounds.Right, e.CellBounds.Bottom);
+            TextRenderer.DrawText(e.Graphics, Convert.ToString(e.FormattedValue), e.CellStyle.Font, celda,
+                seleccionada ? e.CellStyle.SelectionForeColor : e.CellStyle.ForeColor, TextFormatFlags.VerticalCenter | TextFormatFlags.Left | TextFormatFlags.EndEllipsis);
+            e.Handled = true;
         }
 
         private void AlPintarFila(object sender, DataGridViewRowPostPaintEventArgs e)

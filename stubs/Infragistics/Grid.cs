@@ -374,7 +374,7 @@ namespace Infragistics.Win.UltraWinGrid
             var columnas = ColumnasOrigen().ToList();
             foreach (string libre in Banda.Libres.Where(k => columnas.All(c => !string.Equals(c.clave, k, StringComparison.OrdinalIgnoreCase))))
                 columnas.Add((libre, typeof(object)));
-            foreach (var (clave, tipo) in columnas)
+            foreach (var (clave, tipo) in columnas.OrderBy(c => Posicion(c.clave)))
             {
                 UltraGridColumn c = Banda.Columns[clave];
                 DataGridViewColumn columna = c.Style == ColumnStyle.Button ? new DataGridViewButtonColumn { UseColumnTextForButtonValue = false }
@@ -405,14 +405,28 @@ namespace Infragistics.Win.UltraWinGrid
             if (c.CellAppearance.TextHAlignAsString != null)
                 columna.DefaultCellStyle.Alignment = c.CellAppearance.TextHAlignAsString == "Right" ? DataGridViewContentAlignment.MiddleRight
                     : c.CellAppearance.TextHAlignAsString == "Center" ? DataGridViewContentAlignment.MiddleCenter : DataGridViewContentAlignment.MiddleLeft;
+            // Ocultar la columna de la celda actual deja sin fila activa.
+            if (Vista.CurrentCell == null) ActivarPrimera();
         }
 
-        /// <summary>Las columnas se muestran por su posición visible; las que no tienen van al final.</summary>
+        /// <summary>Posición en que se muestra la columna; las que no tienen van al final.</summary>
+        private int Posicion(string clave)
+        {
+            int posicion = Banda.Columns[clave].Header.VisiblePosition;
+            return posicion < 0 ? int.MaxValue : posicion;
+        }
+
+        /// <summary>
+        /// Mono no respeta DisplayIndex: si el orden cambia, las columnas se vuelven a agregar en su orden
+        /// y se recargan las filas.
+        /// </summary>
         private void Reordenar()
         {
-            var orden = Banda.Columns.Where(x => ColumnaVista(x.Key) != null)
-                .OrderBy(x => x.Header.VisiblePosition < 0 ? int.MaxValue : x.Header.VisiblePosition).ToList();
-            for (int i = 0; i < orden.Count; i++) ColumnaVista(orden[i].Key).DisplayIndex = i;
+            DataGridViewColumn[] orden = Vista.Columns.Cast<DataGridViewColumn>().OrderBy(c => Posicion(c.Name)).ToArray();
+            if (orden.Select(c => c.Index).SequenceEqual(Enumerable.Range(0, orden.Length))) return;
+            Vista.Columns.Clear();
+            Vista.Columns.AddRange(orden);
+            CargarFilas();
         }
 
         internal void CargarFilas()
@@ -474,6 +488,15 @@ namespace Infragistics.Win.UltraWinGrid
             foreach (UltraGridRow fila in Filas)
                 fila.Vista.Visible = _cajasFiltro.All(par => string.IsNullOrEmpty(par.Value.Text)
                     || Convert.ToString(fila.Leer(par.Key)).IndexOf(par.Value.Text, StringComparison.OrdinalIgnoreCase) >= 0);
+            ActivarPrimera();
+        }
+
+        /// <summary>Como en el control real, la primera fila visible queda activa.</summary>
+        private void ActivarPrimera()
+        {
+            DataGridViewRow primera = Vista.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => r.Visible);
+            DataGridViewColumn columna = Vista.Columns.Cast<DataGridViewColumn>().FirstOrDefault(c => c.Visible);
+            if (primera != null && columna != null) Vista.CurrentCell = primera.Cells[columna.Index];
         }
 
         public void BeginInit() { }
