@@ -24,8 +24,8 @@ namespace GestorBasesDatos.Tests
             Mensajes.Clear();
         }
 
-        /// <summary>Completa el diálogo de conexión con el sustituto de SQL Server y conecta.</summary>
-        public static Paso Conectar()
+        /// <summary>Completa el diálogo de conexión con el sustituto de SQL Server, la guarda si se pide, y conecta.</summary>
+        public static Paso Conectar(bool guardar = false)
         {
             // El diálogo recarga las conexiones guardadas al abrirse y después limpia los campos.
             List<CapaEntidades.Conexion> antes = CapaEntidades.Entidades.uConexiones;
@@ -38,6 +38,7 @@ namespace GestorBasesDatos.Tests
             Campo<ComboBox>(logueo, "cmbAutenticacion").SelectedIndex = 1;
             Escribir(logueo, "uteUsuarioConexion", "sa");
             Escribir(logueo, "utePasswordConexion", "Sa123456");
+            if (guardar) Campo<Button>(logueo, "btnGuardarLogueo").PerformClick();
             Campo<Button>(logueo, "btnConectarBaseDatos").PerformClick();
         });
         }
@@ -52,19 +53,26 @@ namespace GestorBasesDatos.Tests
                 .Invoke(vista, new object[] { new DataGridViewCellEventArgs(indice, fila.Index) });
         }
 
-        private static Backups AbrirBackups()
+        private static Backups AbrirBackups(params Paso[] guardar)
         {
             Principal principal = InicioTests.Sesion();
             Backups pantalla = null;
             Guion(() => Cinta(principal, "btnBackups"), () => (pantalla = Pantalla<Backups>(principal)) != null
-                && Valores(Campo<UltraGrid>(pantalla, "ugDetalleBases"), "name").Contains("Empresa"), Conectar());
+                && Valores(Campo<UltraGrid>(pantalla, "ugDetalleBases"), "name").Contains("Empresa"), new[] { Conectar(guardar.Length > 0) }.Concat(guardar).ToArray());
             return pantalla;
         }
 
         [Fact]
         public void Backups_ConectaYMuestraElDetalleLasTablasYLaBusquedaDeCampos() => EnHiloUI(() =>
         {
-            Backups pantalla = AbrirBackups();
+            // Guardar Datos guarda la conexión como se escribió, con su autenticación.
+            Backups pantalla = AbrirBackups(Cuando(() => Abierto<App_GestorBasesDatos.Configuracion.ConexionesDetalle>() != null, () =>
+            {
+                Escribir(Abierto<App_GestorBasesDatos.Configuracion.ConexionesDetalle>(), "uteDescripcion", "Guardada");
+                Pulsar(Abierto<App_GestorBasesDatos.Configuracion.ConexionesDetalle>(), "btnAceptarDeta");
+            }));
+            Assert.Contains(System.Threading.Tasks.Task.Run(() => new CapaNegocios.Conexiones().GetConexiones(1)).Result,
+                c => c.Descripcion == "Guardada" && c.Autenticacion == (int)CapaEntidades.Enumeraciones.Autenticacion.SQLServer && c.Usuario == "sa");
             PulsarCelda(Campo<UltraGrid>(pantalla, "ugDetalleBases"), "Ver", "name", "Empresa");
             List<CapaEntidades.DatosBase> detalle = (List<CapaEntidades.DatosBase>)Campo<DataGridView>(pantalla, "dgvDatosBase").DataSource;
             Assert.Contains(detalle, d => d.Categoria == "Autenticación" && d.Valor == "sa");

@@ -40,10 +40,9 @@ namespace GestorBasesDatos.Tests
             Detalle<PerfilesDetalle>(lista, "tsbEditar", d => Escribir(d, "uteDescripcionPerfil", "Auditoría"),
                 () => Valores(grilla, "Descripcion").Contains("Auditoría"));
 
+            // El filtro deja activa la primera fila visible: se elimina sin elegirla.
             Campo<DataGridView>(grilla, "Vista").Parent.Controls.OfType<FlowLayoutPanel>().Single().Controls.OfType<TextBox>().First().Text = "AUD";
             Assert.Equal(1, grilla.Rows.FilteredInRowCount);
-
-            Seleccionar(grilla, "Codigo", "AUDITOR");
             Eliminar(lista, grilla, () => !Valores(grilla, "Codigo").Contains("AUDITOR"));
             Assert.Equal(new[] { "Incorporación de Perfil. Exitosa!!!", "Actualización de Perfil. Exitosa!!!" }, Mensajes);
             Assert.Equal(new[] { "¿Está seguro de eliminar el registro seleccionado?", "Eliminacion de Perfil (Auditoría), Exitosa." }, _mensajes);
@@ -78,7 +77,7 @@ namespace GestorBasesDatos.Tests
                 () => Valores(grilla, "DescripcionSist").Contains("Nuevo Sistema"));
             Seleccionar(grilla, "Codigo", "NUEVO");
             Eliminar(lista, grilla, () => !Valores(grilla, "Codigo").Contains("NUEVO"));
-            Seleccionar(grilla, "Codigo", "SIGA-MD");
+            // Al recargar la grilla, la primera fila (SIGA-MD) queda activa.
             Eliminar(lista, grilla, () => _mensajes.Count == 4);
             Assert.Equal("El Aplicativo no puede ser eliminado, está asociado a uno o más Script's !!!", _mensajes.Last());
             lista.Close();
@@ -114,7 +113,14 @@ namespace GestorBasesDatos.Tests
             Assert.True(System.Threading.Tasks.Task.Run(() => new Usuarios().Autenticar("ADMIN", "admin")).Result);
 
             Seleccionar(grilla, "CodigoUsuario", "OPERADOR");
-            Eliminar(lista, grilla, () => !Valores(grilla, "CodigoUsuario").Contains("OPERADOR"));
+            Detalle<UsuariosDetalle>(lista, "tsbCopiar", d => Escribir(d, "uteCodigoUsuario", "OPERADOR2"), () => Valores(grilla, "CodigoUsuario").Contains("OPERADOR2"));
+            Assert.Equal("Copia de Usuario. Exitosa!!!", Mensajes.Last());
+
+            foreach (string codigo in new[] { "OPERADOR2", "OPERADOR" })
+            {
+                Seleccionar(grilla, "CodigoUsuario", codigo);
+                Eliminar(lista, grilla, () => !Valores(grilla, "CodigoUsuario").Contains(codigo));
+            }
             Assert.Equal("Eliminacion de Usuario (OPERADOR), Exitosa.", _mensajes.Last());
             lista.Close();
         });

@@ -153,8 +153,12 @@ namespace GestorBasesDatos.Tests
         public static void Pulsar(Form formulario, string boton) => Campo<Button>(formulario, boton).PerformClick();
 
         /// <summary>Pulsa un botón de la barra de herramientas de una pantalla de lista.</summary>
-        public static void Herramienta(Form formulario, string boton) =>
-            ((ToolStripItem)typeof(App_GestorBasesDatos.BaseABM).GetField(boton, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(formulario)).PerformClick();
+        public static void Herramienta(Form formulario, string boton)
+        {
+            ToolStripItem herramienta = (ToolStripItem)typeof(App_GestorBasesDatos.BaseABM).GetField(boton, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(formulario);
+            // Como el usuario, sólo se pulsa la que está a la vista.
+            if (herramienta.Available) herramienta.PerformClick();
+        }
 
         /// <summary>Pulsa la herramienta de la cinta de la ventana principal, como el usuario.</summary>
         public static void Cinta(Form principal, string clave) => Todos(principal).OfType<Button>().First(b => b.Name == clave && b.Visible).PerformClick();

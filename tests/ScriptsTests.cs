@@ -52,9 +52,16 @@ namespace GestorBasesDatos.Tests
             Assert.Equal("CREATE TABLE Prueba (Id int)\r\nGO\r\nINSERT INTO Prueba VALUES (1)", Entidades.uScripts.Single(s => s.Version == "26.01.01.1").ScriptVersion);
 
             ToolStripTextBox buscar = (ToolStripTextBox)typeof(BaseABM).GetField("txtBuscarScript", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(lista);
+            Assert.True(buscar.TextBox.Width > 0);
             buscar.Text = "prueba insert";
             Herramienta(lista, "tsbBuscarScript");
             Assert.Equal(new[] { "26.01.01.1" }, Valores(grilla, "Version"));
+
+            // Guardado de nuevo sin tocar el texto, el script vuelve igual.
+            Seleccionar(grilla, "Version", "26.01.01.1");
+            Detalle<ScriptSistemaDetalle>(lista, "tsbEditar", d => Escribir(d, "uteDescripcion", "Script editado"),
+                () => Entidades.uScripts.Any(s => s.Descripcion == "Script editado"));
+            Assert.Equal("CREATE TABLE Prueba (Id int)\r\nGO\r\nINSERT INTO Prueba VALUES (1)", Entidades.uScripts.Single(s => s.Version == "26.01.01.1").ScriptVersion);
 
             Seleccionar(grilla, "Version", "26.01.01.1");
             Guion(() => Herramienta(lista, "tsbEliminar"), () => !Entidades.uScripts.Any(s => s.Version == "26.01.01.1") && !Valores(grilla, "Version").Contains("26.01.01.1"),
