@@ -53,6 +53,7 @@ namespace GestorBasesDatos.Tests
                 .Invoke(vista, new object[] { new DataGridViewCellEventArgs(indice, fila.Index) });
         }
 
+        /// <summary>Abre Backups y conecta; con pasos para el detalle de la conexión, antes la guarda con Guardar Datos.</summary>
         private static Backups AbrirBackups(params Paso[] guardar)
         {
             Principal principal = InicioTests.Sesion();

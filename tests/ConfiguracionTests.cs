@@ -25,9 +25,6 @@ namespace GestorBasesDatos.Tests
             Mensajes.Clear();
         }
 
-
-
-
         [Fact]
         public void Conexiones_AltaPruebaModificacionCopiaYBaja() => EnHiloUI(() =>
         {

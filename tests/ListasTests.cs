@@ -24,8 +24,6 @@ namespace GestorBasesDatos.Tests
             Mensajes.Clear();
         }
 
-
-
         private void Eliminar(Form lista, UltraGrid grilla, Func<bool> terminado) =>
             Guion(() => Herramienta(lista, "tsbEliminar"), () => !Cargando(lista) && terminado(), ResponderMensaje(_mensajes, DialogResult.Yes), ResponderMensaje(_mensajes));
 

@@ -24,7 +24,6 @@ namespace GestorBasesDatos.Tests
             Mensajes.Clear();
         }
 
-
         private void Alta(ScriptSistemaABM lista, string version, System.Func<bool> terminado) =>
             Guion(() => Herramienta(lista, "tsbAgregar"), () => Abierto<ScriptSistemaDetalle>() == null && terminado(),
                 Cuando(() => Abierto<ScriptSistemaDetalle>() != null, () =>
