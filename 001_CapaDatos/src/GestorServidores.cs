@@ -217,21 +217,19 @@ namespace CapaDatos
                 switch (proceso)
                 {
                     case Enumeraciones.Procedimientos.Backup:
-                        // The built SQL is used as a format string, so any "{" or "}" in it throws
-                        // FormatException. The catch turns that into false plus a message.
-                        myString.AppendFormat(GetStringBackup(nombreBase, pathFile, borraBase).ToString());
+                        myString.Append(GetStringBackup(nombreBase, pathFile, borraBase).ToString());
                         break;
                     case Enumeraciones.Procedimientos.Reducir:
-                        myString.AppendFormat(GetStringReducir(nombreBase).ToString());
+                        myString.Append(GetStringReducir(nombreBase).ToString());
                         break;
                     case Enumeraciones.Procedimientos.Borrar:
-                        myString.AppendFormat(GetStringBorrar(nombreBase).ToString());
+                        myString.Append(GetStringBorrar(nombreBase).ToString());
                         break;
                     case Enumeraciones.Procedimientos.Reindexar:
-                        myString.AppendFormat(GetStringReindexar(nombreBase).ToString());
+                        myString.Append(GetStringReindexar(nombreBase).ToString());
                         break;
                     case Enumeraciones.Procedimientos.Reorganizar:
-                        myString.AppendFormat(GetStringReOrganizar(nombreBase).ToString());
+                        myString.Append(GetStringReOrganizar(nombreBase).ToString());
                         break;
                 }
                 // These statements go through _EjecutaSQLCmd without the EXEC wrapper, so the
@@ -258,10 +256,11 @@ namespace CapaDatos
             // date and the time from slightly different moments.
             myString.AppendFormat("BACKUP DATABASE [{0}] TO DISK = N'{1}{2}_FULL_{3}_{4}.BAK'", EscapaNombre(nombreBase), EscapaTexto(pathFile), EscapaTexto(nombreBase), DateTime.Now.ToString("ddMMyyyy"), DateTime.Now.ToString("HHmmss"));
             myString.AppendFormat("    WITH NOFORMAT, NOINIT, NAME= N'{0}-Full Database Backup', SKIP, NOREWIND, NOUNLOAD, STATS = 10 ", EscapaTexto(nombreBase));
-            // The drop is placed after the BACKUP in the same batch. If the backup raises an error
-            // the batch stops and the database is kept.
+            // The drop is placed after the BACKUP in the same batch. A BACKUP error ends only its
+            // own statement, so the batch returns on @@ERROR and the database is kept.
             if (borraBase)
             {
+                myString.AppendLine(" IF @@ERROR <> 0 RETURN");
                 CierraConexionActivas(myString, nombreBase);
                 myString.AppendFormat("DROP DATABASE [{0}]", EscapaNombre(nombreBase));
             }
@@ -362,7 +361,7 @@ namespace CapaDatos
             sentenciaSQL.AppendLine("	RETURN");
             sentenciaSQL.AppendLine("END");
             // Builds one "kill N; " string per session, then runs it in a single EXEC.
-            sentenciaSQL.AppendLine("SELECT @spidstr = COALESCE(@spidstr, '','') + 'kill' + CONVERT(VARCHAR, spid) + '; '");
+            sentenciaSQL.AppendLine("SELECT @spidstr = COALESCE(@spidstr, '','') + 'kill ' + CONVERT(VARCHAR, spid) + '; '");
             sentenciaSQL.AppendLine("FROM master..sysprocesses");
             sentenciaSQL.AppendLine("WHERE dbid = Db_id(@DBName)");
             sentenciaSQL.AppendLine("IF Len(@spidstr) > 0");

@@ -292,10 +292,11 @@ namespace CapaDatos
         /// <summary>
         /// Obtiene el valor maximo de la tabla dentro una estructura de tabla
         /// </summary>
+        /// <param name="cnxDB">Cadena de conexion</param>
         /// <param name="campo">Campo de consulta</param>
         /// <param name="tabla">Tabla</param>
         /// <param name="condicion">Condicion</param>
-        public long GetCodigoMaximo(string campo, string tabla, string condicion)
+        public long GetCodigoMaximo(string cnxDB, string campo, string tabla, string condicion)
         {
             long numeroMaximo = 0;
             StringBuilder cadenaConsulta = new StringBuilder();
@@ -305,7 +306,7 @@ namespace CapaDatos
                 cadenaConsulta.AppendFormat(" WHERE {0}", condicion);
             }
 
-            DataTable resultadoTabla = null;
+            DataTable resultadoTabla = this._ConsultaSQL(cnxDB, cadenaConsulta, out sqlMensaje);
             if (resultadoTabla.Rows.Count > 0 && resultadoTabla.Columns.Contains(ColumnAlias))
             {
                 if (!long.TryParse(resultadoTabla.Rows[0][ColumnAlias].ToString(), out numeroMaximo))

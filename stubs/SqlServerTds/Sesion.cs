@@ -187,6 +187,15 @@ namespace SqlServerTds
             _servidor.Sesiones.TryRemove(_spid, out _);
         }
 
+        /// <summary>KILL: corta la conexión del cliente y deja la sesión fuera del servidor.</summary>
+        public void Terminar()
+        {
+            Soltar(_base);
+            _base = "master";
+            _servidor.Sesiones.TryRemove(_spid, out _);
+            _cliente.Client.Shutdown(SocketShutdown.Both);
+        }
+
         /// <summary>Cierra la conexión de esta sesión a una base que se va a borrar.</summary>
         public void Soltar(string baseDatos)
         {
@@ -252,20 +261,26 @@ namespace SqlServerTds
             {
                 string baseDatos = SinCorchetes(m.Groups[1].Value), destino = m.Groups[2].Value.Replace("''", "'").Replace('\\', '/');
                 ExigirBase(baseDatos);
+                bool borrar = Regex.IsMatch(sql, @"DROP\s+DATABASE\s+" + Nombre + @"\s*$", RegexOptions.IgnoreCase);
                 if (!Directory.Exists(Path.GetDirectoryName(Path.GetFullPath(destino))))
+                {
+                    // Como en SQL Server, el error termina sólo la sentencia BACKUP: el lote sigue hasta
+                    // el DROP, salvo que antes vuelva con RETURN al ver @@ERROR.
+                    if (borrar && !Regex.IsMatch(sql, @"IF\s+@@ERROR\s*<>\s*0\s+RETURN", RegexOptions.IgnoreCase)) Borrar(baseDatos, sql, r);
                     throw new ErrorSql(3013, "BACKUP DATABASE is terminating abnormally.",
                         new ErrorSql(3201, $"Cannot open backup device '{destino}'. Operating system error 3(The system cannot find the path specified.)."));
+                }
                 using (SqliteConnection origen = Abrir(_servidor.Archivo(baseDatos)))
                 using (SqliteConnection copia = Abrir(destino))
                     origen.BackupDatabase(copia);
                 r.Mensaje(false, 3014, 0, $"BACKUP DATABASE successfully processed for database '{baseDatos}'.");
-                if (Regex.IsMatch(sql, @"DROP\s+DATABASE\s+" + Nombre + @"\s*$", RegexOptions.IgnoreCase)) Borrar(baseDatos);
+                if (borrar) Borrar(baseDatos, sql, r);
                 return 0;
             }
             m = Regex.Match(sql, @"DROP\s+DATABASE\s+" + Nombre + @"\s*$", RegexOptions.IgnoreCase);
             if (m.Success)
             {
-                Borrar(SinCorchetes(m.Groups[1].Value));
+                Borrar(SinCorchetes(m.Groups[1].Value), sql, r);
                 return 0;
             }
             m = Regex.Match(sql, @"^\s*DBCC\s+SHRINKDATABASE\s*\(\s*" + Nombre, RegexOptions.IgnoreCase);
@@ -314,10 +329,24 @@ namespace SqlServerTds
                 throw new ErrorSql(911, $"Database '{baseDatos}' does not exist. Make sure that the name is entered correctly.");
         }
 
-        private void Borrar(string baseDatos)
+        /// <summary>
+        /// DROP DATABASE. Antes corre los KILL que el lote arma con las sesiones de la base (el texto
+        /// 'kill ' + spid de sysprocesses); otra sesión que siga en la base impide el borrado.
+        /// </summary>
+        private void Borrar(string baseDatos, string sql, RespuestaTds r)
         {
             if (string.Equals(baseDatos, "master", StringComparison.OrdinalIgnoreCase) || !_servidor.Existe(baseDatos))
                 throw new ErrorSql(3701, $"Cannot drop the database '{baseDatos}', because it does not exist or you do not have permission.");
+            Match kill = Regex.Match(sql, @"'(kill\s*)'\s*\+\s*CONVERT\s*\(\s*VARCHAR\s*,\s*spid\s*\)", RegexOptions.IgnoreCase);
+            if (kill.Success)
+                foreach (var otra in _servidor.Sesiones.Where(s => s.Value != this && string.Equals(s.Value._base, baseDatos, StringComparison.OrdinalIgnoreCase)))
+                {
+                    string orden = kill.Groups[1].Value + otra.Key;
+                    if (Regex.IsMatch(orden, @"^kill\s+\d+$", RegexOptions.IgnoreCase)) otra.Value.Terminar();
+                    else r.Mensaje(true, 2812, 16, $"Could not find stored procedure '{orden}'.");
+                }
+            if (_servidor.Sesiones.Values.Any(s => s != this && string.Equals(s._base, baseDatos, StringComparison.OrdinalIgnoreCase)))
+                throw new ErrorSql(3702, $"Cannot drop database \"{baseDatos}\" because it is currently in use.");
             foreach (Sesion sesion in _servidor.Sesiones.Values) sesion.Soltar(baseDatos);
             SqliteConnection.ClearAllPools();
             foreach (string sufijo in new[] { "", "-wal", "-shm", "-journal" })
