@@ -37,9 +37,7 @@ namespace CapaNegocios
             try
             {
                 HttpClient cliente = new HttpClient();
-                // CodigoAplicativo is concatenated without escaping, so a code holding '&', '=' or
-                // spaces changes the query string that is sent.
-                string _parametros = "GetAplicativo?IdAplicativo=" + IdAplicativo + "&CodigoAplicativo=" + CodigoAplicativo;
+                string _parametros = "GetAplicativo?IdAplicativo=" + IdAplicativo + "&CodigoAplicativo=" + Uri.EscapeDataString(CodigoAplicativo ?? string.Empty);
                 var req = new HttpRequestMessage(HttpMethod.Get, _controlador + _parametros);
                 req.Headers.Add("Authorization", "Bearer " + Entidades._token);
 
@@ -117,12 +115,14 @@ namespace CapaNegocios
                 var req = new HttpRequestMessage(HttpMethod.Get, _controlador + "GetTodos?Activos=" + Activos);
                 req.Headers.Add("Authorization", "Bearer " + Entidades._token);
                 HttpResponseMessage response = await cliente.SendAsync(req);
-                // A non-success status here leaves no message, so callers get an empty list with a
-                // blank Descripcion, which looks the same as no matches.
+                string json_respuesta = await response.Content.ReadAsStringAsync();
                 if (response.IsSuccessStatusCode)
                 {
-                    string json_respuesta = await response.Content.ReadAsStringAsync();
                     _aplicativos = JsonConvert.DeserializeObject<ResponseAplicativoL>(json_respuesta).response;
+                }
+                else
+                {
+                    Entidades.uMensajes.Descripcion = JsonConvert.DeserializeObject<ResponseAplicativo>(json_respuesta).mensaje;
                 }
             }
             catch (Exception ex)

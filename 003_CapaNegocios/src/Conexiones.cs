@@ -92,10 +92,6 @@ namespace CapaNegocios
             return _conexiones;
         }
 
-        /// <summary>
-        /// Unlike the GetTodos methods of the other classes, this one reads error bodies and
-        /// reports their mensaje.
-        /// </summary>
         public async Task<List<Conexion>> GetTodos(int _estado)
         {
             LimpiaMensajes();

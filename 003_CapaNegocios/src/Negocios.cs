@@ -80,7 +80,7 @@ namespace CapaNegocios
             Conexiones eConexiones = new Conexiones();
             string Mensaje = string.Empty;
 
-            if (System.Convert.ToBoolean(GetParametros("CONEXIONESPRIVADAS")))
+            if (bool.TryParse(GetParametros("CONEXIONESPRIVADAS"), out bool privadas) && privadas)
             {
                 if (GetParametros("SELECTORCONEXIONES") == "SERVIDOR")
                     cmbExterno.DataSource = Entidades.uConexiones.Where(x => x.TipoConexion == 1 && x.Servidor.Contains(Environment.MachineName)).ToList();
@@ -119,7 +119,8 @@ namespace CapaNegocios
             cmbExterno.DataSource = Entidades.uPerfiles.Where(e => e.Activo).ToList();
             cmbExterno.DisplayMember = "Descripcion";
             cmbExterno.ValueMember = "IdPerfil";
-            cmbExterno.SelectedIndex = 0;
+            if (cmbExterno.Items.Count > 0)
+                cmbExterno.SelectedIndex = 0;
         }
 
         public void CargaComboAplicativos(ComboBox cmbExterno)
@@ -128,7 +129,8 @@ namespace CapaNegocios
             cmbExterno.DataSource = Entidades.uAplicativos.Where(e => e.Activo).ToList();
             cmbExterno.DisplayMember = "DescripcionSist";
             cmbExterno.ValueMember = "IdAplicativo";
-            cmbExterno.SelectedIndex = 0;
+            if (cmbExterno.Items.Count > 0)
+                cmbExterno.SelectedIndex = 0;
         }
 
         public bool ValidarDatosConexion(Conexion eConexion, out string Mensaje)
@@ -269,6 +271,7 @@ namespace CapaNegocios
                     Valor = idServidor.ToString(),
                     Texto = string.Format(@"{0}\SQLEXPRESS", Environment.MachineName)
                 });
+                idServidor += 1;
 
                 foreach (DataRow dr in table.Rows)
                 {

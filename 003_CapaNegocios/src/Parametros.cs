@@ -21,7 +21,7 @@ namespace CapaNegocios
         #region "Metodos"
 
         /// <summary>
-        /// Returns an empty list on failure; a non-success status leaves no message.
+        /// Returns an empty list on failure, with the reason in Entidades.uMensajes.Descripcion.
         /// </summary>
         public async Task<List<Parametro>> GetParametros(int idUsuario)
         {
@@ -33,10 +33,14 @@ namespace CapaNegocios
                 var req = new HttpRequestMessage(HttpMethod.Get, _controlador+ "GetParametros?IdUsuario=" + idUsuario);
                 req.Headers.Add("Authorization", "Bearer " + Entidades._token);
                 HttpResponseMessage response = await cliente.SendAsync(req);
+                string json_respuesta = await response.Content.ReadAsStringAsync();
                 if (response.IsSuccessStatusCode)
                 {
-                    string json_respuesta = await response.Content.ReadAsStringAsync();
                     _parametros = JsonConvert.DeserializeObject<ResponseParametrosL>(json_respuesta).response;
+                }
+                else
+                {
+                    Entidades.uMensajes.Descripcion = JsonConvert.DeserializeObject<ResponseParametro>(json_respuesta).mensaje;
                 }
             }
             catch (Exception ex)
@@ -63,17 +67,12 @@ namespace CapaNegocios
                     request.Headers.Add("Authorization", "Bearer " + Entidades._token);
                     request.Content = new StringContent(JsonConvert.SerializeObject(parametro), Encoding.UTF8, "application/json");
 
-                    // Each parameter overwrites Descripcion, so only the last item's outcome is
-                    // returned. An earlier failure is hidden if a later item succeeds. Items saved
-                    // before an exception stay saved.
+                    // Each failure is added to Descripcion, so a later success does not hide an
+                    // earlier failure. Items saved before an exception stay saved.
                     HttpResponseMessage response = await cliente.SendAsync(request);
-                    if (response.IsSuccessStatusCode)
+                    if (!response.IsSuccessStatusCode)
                     {
-                        Entidades.uMensajes.Descripcion = string.Empty;
-                    }
-                    else
-                    {
-                        Entidades.uMensajes.Descripcion = await response.Content.ReadAsStringAsync();
+                        Entidades.uMensajes.Descripcion += await response.Content.ReadAsStringAsync();
                     }
                 }
 

@@ -41,9 +41,7 @@ namespace CapaNegocios
             try
             {
                 HttpClient cliente = new HttpClient();
-                // CodigoPerfil is not escaped, so characters such as '&' or '=' change the query
-                // string that is sent.
-                string _parametros = "GetPerfil?IdPerfil=" + IdPerfil + "&CodigoPerfil=" + CodigoPerfil;
+                string _parametros = "GetPerfil?IdPerfil=" + IdPerfil + "&CodigoPerfil=" + Uri.EscapeDataString(CodigoPerfil ?? string.Empty);
                 var req = new HttpRequestMessage(HttpMethod.Get, _controlador + _parametros);
                 req.Headers.Add("Authorization", "Bearer " + Entidades._token);
 
@@ -107,12 +105,14 @@ namespace CapaNegocios
                 var req = new HttpRequestMessage(HttpMethod.Get, _controlador + "GetTodos?Activos=" + Activos);
                 req.Headers.Add("Authorization", "Bearer " + Entidades._token);
                 HttpResponseMessage response = await cliente.SendAsync(req);
-                // A non-success status sets no message, so the result looks the same as an empty
-                // list.
+                string json_respuesta = await response.Content.ReadAsStringAsync();
                 if (response.IsSuccessStatusCode)
                 {
-                    string json_respuesta = await response.Content.ReadAsStringAsync();
                     _perfiles = JsonConvert.DeserializeObject<ResponsePerfilL>(json_respuesta).response;
+                }
+                else
+                {
+                    Entidades.uMensajes.Descripcion = JsonConvert.DeserializeObject<ResponsePerfil>(json_respuesta).mensaje;
                 }
             }
             catch (Exception ex)

@@ -95,10 +95,6 @@ namespace CapaNegocios
             return _scripts;
         }
 
-        /// <summary>
-        /// Unlike the other list methods, a non-success status leaves no message. An empty list
-        /// here can mean either "no rows" or "request refused".
-        /// </summary>
         public async System.Threading.Tasks.Task<List<Script>> GetTodos(string VersionD, string VersionH, string Tipo, DateTime FechaD, DateTime FechaH)
         {
             LimpiaMensajes();
@@ -114,11 +110,15 @@ namespace CapaNegocios
                 request.Headers.Add("Authorization", "Bearer " + Entidades._token);
 
                 HttpResponseMessage response = await cliente.SendAsync(request);
+                string json_respuesta = await response.Content.ReadAsStringAsync();
 
                 if (response.IsSuccessStatusCode)
                 {
-                    string json_respuesta = await response.Content.ReadAsStringAsync();
                     _scripts = JsonConvert.DeserializeObject<ResponseScriptL>(json_respuesta).response;
+                }
+                else
+                {
+                    Entidades.uMensajes.Descripcion = JsonConvert.DeserializeObject<ResponseScript>(json_respuesta).mensaje;
                 }
             }
             catch (Exception ex)
@@ -194,6 +194,23 @@ namespace CapaNegocios
             // With an empty list, Newtonsoft has no row to infer columns from, so the resulting
             // table has no columns.
             return JsonConvert.DeserializeObject<DataTable>(entidadesJSON);
+        }
+
+        /// <summary>
+        /// Sort key of a version: each dot-separated part is padded with zeros, so "25.01.01.10"
+        /// comes after "25.01.01.9" when keys are compared as text.
+        /// </summary>
+        public static string ClaveVersion(string version)
+        {
+            return string.Join(".", version.Split('.').Select(p => p.PadLeft(10, '0')));
+        }
+
+        /// <summary>
+        /// True when version lies between desde and hasta, both included, compared by ClaveVersion.
+        /// </summary>
+        public static bool EnRangoVersion(string version, string desde, string hasta)
+        {
+            return string.CompareOrdinal(ClaveVersion(version), ClaveVersion(desde)) >= 0 && string.CompareOrdinal(ClaveVersion(version), ClaveVersion(hasta)) <= 0;
         }
 
         /// <summary>

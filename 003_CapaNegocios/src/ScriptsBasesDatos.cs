@@ -5,6 +5,7 @@ using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Data.SqlClient;
+using System.Text.RegularExpressions;
 using System.Threading;
 
 namespace CapaNegocios
@@ -59,11 +60,10 @@ namespace CapaNegocios
                                 }
                                 else
                                 {
-                                    // Splits on every occurrence of "GO", case-sensitive,
-                                    // including inside identifiers or strings, not only on
-                                    // separator lines. RemoveEmptyEntries drops the empty piece
-                                    // left by a leading or trailing GO.
-                                    string[] _arrComandos = oProceso.ScriptVersion.Split(new string[] { "GO" }, StringSplitOptions.RemoveEmptyEntries);
+                                    // Splits only on separator lines that hold "GO" alone,
+                                    // case-sensitive, so identifiers or strings holding those
+                                    // letters stay whole.
+                                    string[] _arrComandos = Regex.Split(oProceso.ScriptVersion, @"^\s*GO\s*$", RegexOptions.Multiline);
                                     foreach (string script in _arrComandos)
                                     {
                                         // Each batch runs on its own command, so the database is
@@ -94,9 +94,9 @@ namespace CapaNegocios
                         catch (Exception ex)
                         {
                             // If the failure happened in Open or BeginTransaction, myTrans is null
-                            // or belongs to an earlier run, so this rollback can throw. The outer
-                            // catch then reports that exception instead.
-                            myTrans.Rollback();
+                            // or already finished, so there is nothing to roll back.
+                            if (myTrans != null && myTrans.Connection != null)
+                                myTrans.Rollback();
                             this.InformarError?.Invoke(this, new CapaNegocios.EventArgs.ErrorEventArgs(versionActual, "ERROR", ex.Message));
                             return;
                         }
@@ -127,7 +127,7 @@ namespace CapaNegocios
                                 {
                                     cnn.Open();
                                     myTrans = cnn.BeginTransaction();
-                                    string[] _arrComandos = oProceso.ScriptVersion.Split(new string[] { "GO" }, StringSplitOptions.RemoveEmptyEntries);
+                                    string[] _arrComandos = Regex.Split(oProceso.ScriptVersion, @"^\s*GO\s*$", RegexOptions.Multiline);
                                     foreach (string script in _arrComandos)
                                     {
                                         SqlCommand cmd = new SqlCommand(String.Format("USE [{0}]; {1}", _baseDatos?.Replace("]", "]]"), script), cnn)
@@ -147,7 +147,8 @@ namespace CapaNegocios
                                 }
                                 catch (Exception ex)
                                 {
-                                    myTrans.Rollback();
+                                    if (myTrans != null && myTrans.Connection != null)
+                                        myTrans.Rollback();
                                     this.InformarError?.Invoke(this, new CapaNegocios.EventArgs.ErrorEventArgs(versionActual, "ERROR", ex.Message));
                                     return;
                                 }

@@ -23,7 +23,6 @@ namespace CapaNegocios
 
         /// <summary>
         /// Returns an empty Usuario on failure, with the reason in Entidades.uMensajes.Descripcion.
-        /// UserName is sent unescaped in the query.
         /// </summary>
         public async System.Threading.Tasks.Task<Usuario> GetUno(int IdUser, string UserName)
         {
@@ -34,7 +33,7 @@ namespace CapaNegocios
             {
                 HttpClient cliente = new HttpClient();
 
-                var request = new HttpRequestMessage(HttpMethod.Get, $"{_controlador}GetUsuario?IdUsuario={IdUser}&CodigoUsuario={UserName}");
+                var request = new HttpRequestMessage(HttpMethod.Get, $"{_controlador}GetUsuario?IdUsuario={IdUser}&CodigoUsuario={Uri.EscapeDataString(UserName ?? string.Empty)}");
                 request.Headers.Add("Authorization", "Bearer " + Entidades._token);
 
                 HttpResponseMessage response = await cliente.SendAsync(request);
@@ -201,8 +200,8 @@ namespace CapaNegocios
 
         /// <summary>
         /// The password must be validated and encrypted here, in this order. Validation does not
-        /// look at Clave, and encryption replaces obj.Clave on the caller's object, so a retry with
-        /// the same object encrypts it twice.
+        /// look at Clave. Only the request carries the encrypted Clave; the caller's object keeps
+        /// the plain one, so a retry with the same object sends the same password.
         /// </summary>
         public async System.Threading.Tasks.Task<bool> ActualizarClave(Usuario obj)
         {
@@ -212,10 +211,12 @@ namespace CapaNegocios
             // A validation failure returns false without setting any message.
             if (string.IsNullOrEmpty(ValidaDatosUsuario(obj)))
             {
+                string clavePlana = obj.Clave;
                 obj.Clave = objSegur.EncriptarCadena(obj.Clave);
                 HttpClient cliente = new HttpClient();
 
                 var content = new StringContent(JsonConvert.SerializeObject(obj), System.Text.Encoding.UTF8, "application/json");
+                obj.Clave = clavePlana;
 
                 var request = new HttpRequestMessage(HttpMethod.Put, _controlador + "ActualizaClave");
                 request.Headers.Add("Authorization", "Bearer " + Entidades._token);

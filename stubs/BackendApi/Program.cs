@@ -262,6 +262,7 @@ app.MapGet("/Parametros/GetParametros", (int IdUsuario) =>
 app.MapPut("/Parametros/Guardar", async (HttpRequest req) =>
 {
     JsonObject p = SinJoins(await Cuerpo(req));
+    if (Texto(p["IdParametro"]) == "") return Rechazo("El Parámetro no tiene identificador.");
     lock (bloqueo)
     {
         JsonArray lista = Tabla("Parametros");
@@ -304,9 +305,8 @@ app.MapGet("/Scripts/GetTodos", (string VersionD, string VersionH, string Tipo, 
 app.MapPut("/Scripts/Guardar", async (HttpRequest req) =>
 {
     JsonObject s = SinJoins(await Cuerpo(req), "DescripcionSist", "DescripcionTipo", "Marca", "Ver", "Error");
-    // El cliente guarda los saltos de línea (Environment.NewLine) como "#/": se devuelven a CRLF. Bajo Mono
-    // el salto es "\n", y un "\r\n" ya guardado llega como "\r#/".
-    s["ScriptVersion"] = Texto(s["ScriptVersion"]).Replace("\r#/", "#/").Replace("#/", "\r\n");
+    // El cliente guarda los saltos de línea como "#/": se devuelven a CRLF.
+    s["ScriptVersion"] = Texto(s["ScriptVersion"]).Replace("#/", "\r\n");
     lock (bloqueo)
     {
         JsonArray lista = Tabla("Scripts");
