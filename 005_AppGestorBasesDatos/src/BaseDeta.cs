@@ -69,6 +69,9 @@ namespace App_GestorBasesDatos
         
         private void pnlBarraTitulo_MouseMove(object sender, MouseEventArgs e)
         {
+            // Only a drag with the left button moves the window.
+            if (e.Button != MouseButtons.Left)
+                return;
             // Mouse capture is released first so that the message sent next can move the window,
             // instead of the panel keeping hold of the mouse.
             BaseDeta.ReleaseCapture();

@@ -165,7 +165,8 @@ namespace App_GestorBasesDatos
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Information);
-                // _Pregunta is still true here, so the user is asked to confirm this close.
+                // The window may still be hidden and transparent, so it closes without asking.
+                this._Pregunta = false;
                 this.Close();
             }
         }
@@ -500,11 +501,13 @@ namespace App_GestorBasesDatos
                 // panel is refreshed. The app version check waits for the next tick.
                 if (!_Conexion)
                 {
+                    // Set before the modal reload, so ticks during it do not open it again.
+                    _Conexion = true;
+
                     ///Recarga Entidades 
                     CargaEntidadesCache();
 
                     CargaBarraSistema((int)Enumeraciones.BarraEstado.PanelMensaje, "");
-                    _Conexion = true;
 
                     ///Actualiza Versión API
                     _versionAPI = _negocios._versionAPI;
@@ -512,9 +515,8 @@ namespace App_GestorBasesDatos
                 }
                 else
                 {
-                    // The app version comes from _versionAPI as stored at load or at the last
-                    // reconnect, not from this tick's call.
-                    string _versionAPP = _versionAPI.Split('&')[1];
+                    // The app version comes from this tick's call.
+                    string _versionAPP = _negocios._versionAPI.Split('&')[1];
 
                     if (CapaEntidades.Entidades.uVersion != _versionAPP.ToString())
                     {

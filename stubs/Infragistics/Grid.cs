@@ -249,6 +249,8 @@ namespace Infragistics.Win.UltraWinGrid
         public CellsCollection Cells { get; }
         /// <summary>True cuando la fila de filtro la oculta.</summary>
         public bool IsFilteredOut => Vista != null && !Vista.Visible;
+        /// <summary>Posición de la fila en la grilla, en el orden en que se muestra.</summary>
+        public int Index => Vista.Index;
 
         internal object Leer(string key)
         {

@@ -52,7 +52,6 @@ namespace App_GestorBasesDatos.Configuracion
                 VisualizaPanelSistema(eSBPanels.CARGANDODATOS, true);
                 Entidades.uAplicativos = await new Aplicativos().GetAll();
                 this.CargarDatosGrilla();
-                VisualizaPanelSistema(eSBPanels.CARGANDODATOS, false);
             }
             catch (Exception ex)
             {
@@ -60,6 +59,7 @@ namespace App_GestorBasesDatos.Configuracion
             }
             finally
             {
+                VisualizaPanelSistema(eSBPanels.CARGANDODATOS, false);
                 this.Cursor = Cursors.Default;
             }
         }
@@ -106,7 +106,8 @@ namespace App_GestorBasesDatos.Configuracion
             if (MessageBox.Show("¿Está seguro de eliminar el registro seleccionado?", this._tituloMSG, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 Aplicativo eAplicativo = this.eGrilla.FilaSeleccionada<Aplicativo>(ref this.ugBaseABM);
-                Entidades.uMensajes.Descripcion = await new Aplicativos().Eliminar(eAplicativo.IdAplicativo);
+                try { Entidades.uMensajes.Descripcion = await new Aplicativos().Eliminar(eAplicativo.IdAplicativo); }
+                catch (Exception ex) { Entidades.uMensajes.Descripcion = ex.Message; }
                 if (string.IsNullOrEmpty(Entidades.uMensajes.Descripcion))
                     MessageBox.Show(string.Format("Eliminacion de Aplicativo ({0}), Exitosa.", eAplicativo.DescripcionSist), _tituloMSG, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 else

@@ -92,8 +92,8 @@ namespace App_GestorBasesDatos.Configuracion
 
         /// <summary>
         /// Errors are shown in a message box inside this method because an async void method cannot
-        /// pass them back to its caller. The finally block restores the cursor even when the fetch
-        /// fails.
+        /// pass them back to its caller. The finally block hides the loading panel and restores the
+        /// cursor even when the fetch fails.
         /// </summary>
         private async void RecuperaDatosGrillas()
         {
@@ -109,8 +109,6 @@ namespace App_GestorBasesDatos.Configuracion
                 Entidades.uConexiones = await _rConexiones.GetConexiones(Entidades.uLogueado.IdUsuario);
 
                 CargarDatosGrilla();
-
-                VisualizaPanelSistema(0, false);
             }
             catch (Exception ex)
             {
@@ -118,6 +116,7 @@ namespace App_GestorBasesDatos.Configuracion
             }
             finally
             {
+                VisualizaPanelSistema(0, false);
                 Cursor = Cursors.Default;
             }
         }
@@ -231,7 +230,9 @@ namespace App_GestorBasesDatos.Configuracion
             if (dialogResult == DialogResult.Yes)
             {
                 CapaNegocios.Conexiones _rConexiones = new CapaNegocios.Conexiones();
-                string sResultado = await _rConexiones.Eliminar(eConexion.IdConexion);
+                string sResultado;
+                try { sResultado = await _rConexiones.Eliminar(eConexion.IdConexion); }
+                catch (Exception ex) { sResultado = Entidades.uMensajes.Descripcion = ex.Message; }
                 if (string.IsNullOrEmpty(sResultado))
                 {
                     MessageBox.Show($"Eliminacion de Conexión ({eConexion.Descripcion}), Exitosa.", _tituloMSG,

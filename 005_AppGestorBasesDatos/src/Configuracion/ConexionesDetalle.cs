@@ -176,10 +176,11 @@ namespace App_GestorBasesDatos.Configuracion
 
             ( ( CapaEntidades.Conexion ) this._eEntidades ).Autenticacion = int.Parse( cmbAutenticacion.SelectedValue.ToString() );
             ( ( CapaEntidades.Conexion ) this._eEntidades ).TipoConexion = int.Parse( cmbTipoConexion.SelectedValue.ToString() );
-            ( ( CapaEntidades.Conexion ) this._eEntidades ).IdUsuario = CapaEntidades.Entidades.uLogueado.IdUsuario;
+            if ( StateForm != StateForm.Modificar )
+                ( ( CapaEntidades.Conexion ) this._eEntidades ).IdUsuario = CapaEntidades.Entidades.uLogueado.IdUsuario;
 
-            // The combo values and the current user as owner are now in the entity, because the
-            // combos are not bound; saving always makes the current user the owner.
+            // The combo values are now in the entity, because the combos are not bound. A new or
+            // copied record gets the current user as owner; an edited one keeps its owner.
             CapaNegocios.Conexiones _rConexiones = new Conexiones();
 
             // An empty or null result means success; on failure the text shown comes from

@@ -144,8 +144,8 @@ namespace App_GestorBasesDatos.Configuracion
         {
             fbgArchivos.RootFolder = Environment.SpecialFolder.MyComputer;
             fbgArchivos.ShowNewFolderButton = true;
-            fbgArchivos.ShowDialog();
-            return fbgArchivos.SelectedPath;
+            // A cancelled dialog gives no folder, and the field keeps its value.
+            return fbgArchivos.ShowDialog() == DialogResult.OK ? fbgArchivos.SelectedPath : string.Empty;
         }
 
         /// <summary>
@@ -174,7 +174,8 @@ namespace App_GestorBasesDatos.Configuracion
         private void uteBackups_EditorButtonClick(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
         {
             // A trailing backslash is appended, e.g. C:\Backups becomes C:\Backups\.
-            uteBackups.Text = $"{LocalizaCarpetaDestino()}\\";
+            string carpeta = LocalizaCarpetaDestino();
+            if (carpeta != string.Empty) uteBackups.Text = $"{carpeta}\\";
         }
 
         private void uceRestoreDatos_CheckedChanged(object sender, EventArgs e)
@@ -186,7 +187,8 @@ namespace App_GestorBasesDatos.Configuracion
 
         private void uteRestoreDatos_EditorButtonClick(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
         {
-            uteRestoreDatos.Text = $"{LocalizaCarpetaDestino()}\\";
+            string carpeta = LocalizaCarpetaDestino();
+            if (carpeta != string.Empty) uteRestoreDatos.Text = $"{carpeta}\\";
         }
 
         private void uceRestoreLogs_CheckedChanged(object sender, EventArgs e)
@@ -198,7 +200,8 @@ namespace App_GestorBasesDatos.Configuracion
 
         private void uteRestoreLogs_EditorButtonClick(object sender, Infragistics.Win.UltraWinEditors.EditorButtonEventArgs e)
         {
-            uteRestoreLogs.Text = $"{LocalizaCarpetaDestino()}\\";
+            string carpeta = LocalizaCarpetaDestino();
+            if (carpeta != string.Empty) uteRestoreLogs.Text = $"{carpeta}\\";
         }
 
         private async void btnRefrescarParametros_Click(object sender, EventArgs e)

@@ -89,7 +89,6 @@ namespace App_GestorBasesDatos.Configuracion
                 // The await resumes on the UI thread, so the grid can be rebound right after.
                 Entidades.uPerfiles = await new Perfiles().GetAll();
                 this.CargarDatosGrilla();
-                VisualizaPanelSistema(eSBPanels.CARGANDODATOS, false);
             }
             catch (System.Exception ex)
             {
@@ -97,6 +96,7 @@ namespace App_GestorBasesDatos.Configuracion
             }
             finally
             {
+                VisualizaPanelSistema(eSBPanels.CARGANDODATOS, false);
                 this.Cursor = Cursors.Default;
             }
         }
@@ -153,7 +153,8 @@ namespace App_GestorBasesDatos.Configuracion
                 Perfil ePerfil = this.eGrilla.FilaSeleccionada<Perfil>(ref this.ugBaseABM);
                 // An empty or null message from the business layer means the delete succeeded; any
                 // other text is the error shown.
-                Entidades.uMensajes.Descripcion = await _rPerfiles.Eliminar(ePerfil.IdPerfil);
+                try { Entidades.uMensajes.Descripcion = await _rPerfiles.Eliminar(ePerfil.IdPerfil); }
+                catch (Exception ex) { Entidades.uMensajes.Descripcion = ex.Message; }
                 if (String.IsNullOrEmpty(Entidades.uMensajes.Descripcion))
                 {
                     MessageBox.Show(string.Format("Eliminacion de Perfil ({0}), Exitosa.", ePerfil.Descripcion), _tituloMSG, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);

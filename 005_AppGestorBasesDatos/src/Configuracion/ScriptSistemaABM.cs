@@ -159,7 +159,8 @@ namespace App_GestorBasesDatos.Configuracion
                 Scripts _rScripts = new Scripts();
                 var eScript = eGrilla.FilaSeleccionada<Script>(ref ugBaseABM); // Se recuperan datos de la Grilla
                 // An empty description means success. Any other text is the error to show.
-                CapaEntidades.Entidades.uMensajes.Descripcion = await _rScripts.Eliminar(eScript.Sistema, eScript.Version, eScript.TipoScripts);
+                try { CapaEntidades.Entidades.uMensajes.Descripcion = await _rScripts.Eliminar(eScript.Sistema, eScript.Version, eScript.TipoScripts); }
+                catch (Exception ex) { CapaEntidades.Entidades.uMensajes.Descripcion = ex.Message; }
                 if (string.IsNullOrEmpty(Entidades.uMensajes.Descripcion))
                     MessageBox.Show(string.Format("Eliminacion de Script ({0} - {1}), Exitosa.", eScript.DescripcionTipo, eScript.Version),
                         _tituloMSG, MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -220,8 +221,7 @@ namespace App_GestorBasesDatos.Configuracion
                 var _buscador = txtBuscarScript.Text.Trim().Split(' ');
                 if (_buscador.Count() > 1)
                 {
-                    // Only 2 to 4 terms are handled. With 5 or more, Rs stays empty and the "Sin
-                    // datos" message is shown.
+                    // 2 to 4 terms have their own case; 5 or more go through the default case.
                     switch (_buscador.Count())
                     {
                         case 2:
@@ -238,6 +238,9 @@ namespace App_GestorBasesDatos.Configuracion
                             && x.ScriptVersion.IndexOf(_buscador[1], StringComparison.OrdinalIgnoreCase) >= 0
                             && x.ScriptVersion.IndexOf(_buscador[2], StringComparison.OrdinalIgnoreCase) >= 0
                             && x.ScriptVersion.IndexOf(_buscador[3], StringComparison.OrdinalIgnoreCase) >= 0).OrderBy(x => x.Version).ToList();
+                            break;
+                        default:
+                            Rs = CapaEntidades.Entidades.uScripts.Where(x => _buscador.All(t => x.ScriptVersion.IndexOf(t, StringComparison.OrdinalIgnoreCase) >= 0)).OrderBy(x => x.Version).ToList();
                             break;
                     }
                 }
@@ -293,18 +296,18 @@ namespace App_GestorBasesDatos.Configuracion
             if (uceTiposScripts.Checked && cmbTiposScripts.SelectedIndex > -1)
             { _consulta.AppendFormat(" AND TipoScripts = '{0}'", cmbTiposScripts.SelectedValue.ToString()); }
 
-            // Both bounds go in as quoted literals from the combo text, so an empty combo gives
-            // the bound ''.
-            if (uceVersiones.Checked)
-            { _consulta.AppendFormat(" AND (Version >= '{0}' AND Version <= '{1}') ", cmbVersionDesde.Text?.ToString(), cmbVersionHasta.Text?.ToString()); }
             //Mineria
             Scripts negocioO = new Scripts();
             // convertimos nuestra Entidad a DataTable ... en este caso la Entidad es de tipo ObservableCollection
             DataTable dt = negocioO.EntidadToDataTable(Entidades.uScripts);
 
             // DataTable.Select returns rows of dt. Clone copies only the schema, and ImportRow
-            // copies each row in sorted order into the new table.
-            var filteredRows = dt.Select(string.Format("1 = 1 {0}",_consulta.ToString())).OrderBy(row => row["Version"]);
+            // copies each row in sorted order into the new table. The version range (both bounds
+            // from the combo text, so an empty combo gives the bound "") and the order go by
+            // Scripts.ClaveVersion, so "1.10" falls after "1.9".
+            var filteredRows = dt.Select(string.Format("1 = 1 {0}",_consulta.ToString()))
+                .Where(row => !uceVersiones.Checked || Scripts.EnRangoVersion(row["Version"].ToString(), cmbVersionDesde.Text, cmbVersionHasta.Text))
+                .OrderBy(row => Scripts.ClaveVersion(row["Version"].ToString()));
             DataTable sortedAndFilteredTable = dt.Clone();
             foreach (var row in filteredRows) { sortedAndFilteredTable.ImportRow(row); }
 

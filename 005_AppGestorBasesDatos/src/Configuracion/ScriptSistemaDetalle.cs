@@ -186,10 +186,10 @@ namespace App_GestorBasesDatos.Configuracion
 
             if (!string.IsNullOrEmpty(_script.ScriptVersion))
             {
-                // Line breaks are stored as "#/" markers. The replacement is applied to the bound
-                // entity itself, so the entity's ScriptVersion holds the encoded text from this
-                // point on.
-                _script.ScriptVersion = _script.ScriptVersion.Replace(Environment.NewLine, "#/");
+                // Line breaks are stored as "#/" markers. The rich text box may give "\n" or
+                // "\r\n", so both are encoded. The replacement is applied to the bound entity itself,
+                // so the entity's ScriptVersion holds the encoded text from this point on.
+                _script.ScriptVersion = _script.ScriptVersion.Replace("\r\n", "\n").Replace("\n", "#/");
             }
 
             // The date is copied from the picker explicitly as well as through binding.
@@ -273,19 +273,19 @@ namespace App_GestorBasesDatos.Configuracion
                 try
                 {
                     // In .NET Framework, Encoding.Default is the system ANSI code page. A read
-                    // error is only written to the console, and the viewer keeps its previous
-                    // text.
+                    // error is shown, and the viewer keeps its previous text.
                     uteScriptVersion.Text = File.ReadAllText(_NameFile, Encoding.Default);
                 }
                 catch (FileNotFoundException ex)
                 {
-                    Console.WriteLine("Error al leer el archivo: " + ex.Message);
+                    MessageBox.Show("Error al leer el archivo: " + ex.Message, _tituloMSG, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
                 catch (Exception ex)
                 {
-                    Console.WriteLine("Error al leer el archivo: " + ex.Message);
+                    MessageBox.Show("Error al leer el archivo: " + ex.Message, _tituloMSG, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
             }
+            _openFileDialog.Dispose();
         }
 
         private void cmbTiposScripts_SelectedIndexChanged(object sender, EventArgs e)
@@ -373,10 +373,10 @@ namespace App_GestorBasesDatos.Configuracion
         {
             DesmarTextoRich();
 
-            if (!string.IsNullOrEmpty(uteBuscador.Text))
+            if (!string.IsNullOrWhiteSpace(uteBuscador.Text))
             {
-                // The text is split on single spaces, so consecutive spaces produce empty terms.
-                string[] _terminos = uteBuscador.Text.Trim().Split(' ');
+                // Consecutive spaces produce no empty terms, which would match without advancing.
+                string[] _terminos = uteBuscador.Text.Trim().Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
 
                 int index = 0;
 

@@ -337,9 +337,8 @@ namespace App_GestorBasesDatos.Configuracion
             fbgArchivos.RootFolder = string.IsNullOrEmpty(uteCampoUbicacionBase.Text)
                                          ? Environment.SpecialFolder.MyComputer
                                          : Environment.SpecialFolder.Desktop;
-            // The dialog result is not checked, and SelectedPath is returned as it stands.
-            fbgArchivos.ShowDialog();
-            return fbgArchivos.SelectedPath;
+            // A cancelled dialog gives no folder, and the field keeps its value.
+            return fbgArchivos.ShowDialog() == DialogResult.OK ? fbgArchivos.SelectedPath : string.Empty;
         }
 
         private void HabilitaControles(bool habilitar)
@@ -561,7 +560,8 @@ namespace App_GestorBasesDatos.Configuracion
         {
             // A trailing backslash is appended to the chosen folder, so the stored location always
             // ends with a separator.
-            uteCampoUbicacionBase.Text = string.Format("{0}\\", LocalizaCarpetaDestino());
+            string carpeta = LocalizaCarpetaDestino();
+            if (carpeta != string.Empty) uteCampoUbicacionBase.Text = string.Format("{0}\\", carpeta);
         }
 
         private void btnProcesar_Click(object sender, EventArgs e)

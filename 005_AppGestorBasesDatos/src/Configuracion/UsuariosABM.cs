@@ -129,7 +129,6 @@ namespace App_GestorBasesDatos.Configuracion
                 Entidades.uUsuarios = await new Usuarios().GetAll();
 
                 this.CargarDatosGrilla();
-                this.VisualizaPanelSistema(0, false);
 
             }
             catch (Exception ex)
@@ -138,6 +137,7 @@ namespace App_GestorBasesDatos.Configuracion
             }
             finally
             {
+                this.VisualizaPanelSistema(0, false);
                 this.Cursor = Cursors.Default;
             }         
         }     
@@ -200,7 +200,11 @@ namespace App_GestorBasesDatos.Configuracion
             {
                 Usuarios _rUsuarios = new Usuarios();
                 Usuario eUsuario = eGrilla.FilaSeleccionada<Usuario>(ref this.ugBaseABM);
-                string Mensaje = await _rUsuarios.Eliminar(eUsuario.IdUsuario);
+                string Mensaje;
+                // Eliminar throws network errors, which no caller of this async void method could
+                // catch, so their text is shown as the failure reason.
+                try { Mensaje = await _rUsuarios.Eliminar(eUsuario.IdUsuario); }
+                catch (Exception ex) { Mensaje = ex.Message; }
                 // A null or empty message means the deletion succeeded; any other text is shown as
                 // the failure reason.
                 if (string.IsNullOrEmpty(Mensaje) == true)

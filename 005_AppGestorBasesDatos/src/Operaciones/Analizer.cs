@@ -32,7 +32,6 @@ namespace App_GestorBasesDatos.Operaciones
                     // so only that dialog is seen while it is modal.
                     this.Visible = false;
                     this.Opacity = 0;
-                    base.OnLoad(e);
 
                     // The using block disposes the dialog when it exits, so _StateForm has to be
                     // read inside this block.
@@ -41,6 +40,9 @@ namespace App_GestorBasesDatos.Operaciones
                         frm.ShowInTaskbar = false;
                         frm.StartPosition = FormStartPosition.CenterScreen;
                         frm.ShowDialog();
+                        // The form stays open whatever the result, so it is shown again.
+                        this.Visible = true;
+                        this.Opacity = 1;
 
                         switch (frm._StateForm)
                         {

@@ -36,7 +36,7 @@ namespace App_GestorBasesDatos.Operaciones
             try 
             {
                 // The form stays hidden and fully transparent while the modal login dialog is up,
-                // so only the dialog is seen.
+                // so only the dialog is seen; an accepted login shows it again.
                 this.TituloFormulario("Backup de Bases de Datos.- ");
                 this.LogosFormularios(2);
 
@@ -45,7 +45,6 @@ namespace App_GestorBasesDatos.Operaciones
                    
                     this.Visible = false;
                     Opacity = 0.0d;
-                    base.OnLoad(e);
                     using (LogueoBasesDatos logueoBD = new LogueoBasesDatos())
                     {
                         logueoBD.ShowInTaskbar = false;
@@ -55,6 +54,8 @@ namespace App_GestorBasesDatos.Operaciones
                         // _eConexion and _GServidor being set here.
                         if (logueoBD._StateForm == Enumeraciones.StateForm.Ok)
                         {
+                            this.Visible = true;
+                            Opacity = 1;
                             if (logueoBD._conexion != null)
                             {
                                 this._eConexion = logueoBD._conexion;

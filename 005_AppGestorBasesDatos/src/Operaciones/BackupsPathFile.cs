@@ -34,14 +34,15 @@ namespace App_GestorBasesDatos.Operaciones
             // otherwise.
             fbgArchivos.RootFolder = ((string.IsNullOrEmpty(this.uteCampoUbicacionBase.Text)) ?
                                                               Environment.SpecialFolder.MyComputer : Environment.SpecialFolder.Desktop);
-            fbgArchivos.ShowDialog();
-            return fbgArchivos.SelectedPath;
+            // A cancelled dialog gives no folder, and the field keeps its value.
+            return fbgArchivos.ShowDialog() == DialogResult.OK ? fbgArchivos.SelectedPath : string.Empty;
         }
 
         private void uteCampoTablaBase_EditorButtonClick(object sender, EditorButtonEventArgs e)
         {
             // A trailing backslash is always added, so "C:\Backups" becomes "C:\Backups\".
-            this.uteCampoUbicacionBase.Text = string.Format("{0}\\", this.LocalizaCarpetaDestino());
+            string carpeta = this.LocalizaCarpetaDestino();
+            if (carpeta != string.Empty) this.uteCampoUbicacionBase.Text = string.Format("{0}\\", carpeta);
         }
 
         private void btnAceptarDeta_Click(object sender, EventArgs e)

@@ -165,10 +165,17 @@ namespace App_GestorBasesDatos.Operaciones
                 if (eConexion.Autenticacion == (int)Enumeraciones.Autenticacion.SQLServer)
                 {
                     // The authentication handler was muted by _Cargando above, so the credentials
-                    // group is enabled here by hand for SQL Server logins.
+                    // group is set here by hand: enabled for SQL Server logins, and disabled and
+                    // cleared otherwise.
                     gpbAutenticacion.Enabled = true;
                     uteUsuarioConexion.Text = eConexion.Usuario;
                     utePasswordConexion.Text = eConexion.Password;
+                }
+                else
+                {
+                    gpbAutenticacion.Enabled = false;
+                    uteUsuarioConexion.Text = string.Empty;
+                    utePasswordConexion.Text = string.Empty;
                 }
 
                 btnConectarBaseDatos.Enabled = (cmbServidores.DataSource != null);
@@ -346,8 +353,12 @@ namespace App_GestorBasesDatos.Operaciones
 
         private void lblConexionesBases_DoubleClick(object sender, EventArgs e)
         {
-            // Double-clicking the label refills the saved-connection combo.
+            // Double-clicking the label refills the saved-connection combo. As on load, no
+            // connection is loaded until the user picks one.
+            _Cargando = true;
             _publicos.CargaComboConexionesUsuario(cmbConexionesBases);
+            cmbConexionesBases.SelectedIndex = -1;
+            _Cargando = false;
         }
 
         private void cmbServidores_KeyPress(object sender, KeyPressEventArgs e)

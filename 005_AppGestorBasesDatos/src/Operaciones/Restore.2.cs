@@ -32,7 +32,7 @@ namespace App_GestorBasesDatos.Operaciones
                     ugVersionados.DataSource = null;
                     // Only TipoScripts 1 is listed, the same type btnRecargar shows in
                     // ugVersionados. Descending order puts the highest version at index 0.
-                    List<Script> uSelectDesde = Entidades.uScripts.Where(p => p.Sistema == (int)cmbAplicativos.SelectedValue && p.TipoScripts == 1).OrderByDescending(x => x.Version).ToList();
+                    List<Script> uSelectDesde = Entidades.uScripts.Where(p => p.Sistema == (int)cmbAplicativos.SelectedValue && p.TipoScripts == 1).OrderByDescending(x => Scripts.ClaveVersion(x.Version)).ToList();
                     cmbVersionDesde.DataSource = uSelectDesde;
                     if (cmbVersionDesde.DataSource != null && cmbVersionDesde.Items.Count > 0)
                     {
@@ -56,7 +56,7 @@ namespace App_GestorBasesDatos.Operaciones
                         cmbVersionDesde.Text = string.Empty;
                         cmbVersionDesde.Enabled = false;
                     }
-                    List<Script> uSelectHasta = Entidades.uScripts.Where(p => p.Sistema == (int)cmbAplicativos.SelectedValue && p.TipoScripts == 1).OrderByDescending(x => x.Version).ToList();
+                    List<Script> uSelectHasta = Entidades.uScripts.Where(p => p.Sistema == (int)cmbAplicativos.SelectedValue && p.TipoScripts == 1).OrderByDescending(x => Scripts.ClaveVersion(x.Version)).ToList();
                     cmbVersionHasta.DataSource = uSelectHasta;
                     if (cmbVersionHasta.DataSource != null && cmbVersionHasta.Items.Count > 0)
                     {
@@ -86,14 +86,13 @@ namespace App_GestorBasesDatos.Operaciones
                 StringBuilder sFiltro = new StringBuilder();
                 sFiltro.AppendFormat(" AND Sistema = '{0}'", cmbAplicativos.SelectedValue.ToString());
                 sFiltro.AppendFormat(" AND TipoScripts = {0}", 1);
-                // Version is compared as text by DataTable.Select, so the range follows string
-                // order, not numeric order: "1.10" falls before "1.9".
-                sFiltro.AppendFormat(" AND (Version >= '{0}' AND Version <= '{1}') ", cmbVersionDesde.Text.ToString(), cmbVersionHasta.Text.ToString());
                 Scripts scripts = new Scripts();
                 DataTable dt = scripts.EntidadToDataTable(Entidades.uScripts);
-                // The "1 = 1" prefix lets every filter clause start with " AND ".
+                // The "1 = 1" prefix lets every filter clause start with " AND ". The version range
+                // and order go by Scripts.ClaveVersion, so "1.10" falls after "1.9".
                 var results = from row in dt.Select(string.Format("1 = 1 {0}", sFiltro.ToString()))
-                              orderby row["Version"]
+                              where Scripts.EnRangoVersion(row["Version"].ToString(), cmbVersionDesde.Text, cmbVersionHasta.Text)
+                              orderby Scripts.ClaveVersion(row["Version"].ToString())
                               select row;
                 // Clone copies only the schema, so the matching rows are imported one by one in
                 // Version order.
@@ -522,17 +521,15 @@ namespace App_GestorBasesDatos.Operaciones
         {
             foreach (var item in ugScriptFinales.Rows)
             {
-                // Grid rows are matched by Version, so every row sharing that version is marked
-                // Ok. Only the first matching dScripts entry is updated.
-                if (item.Cells["Version"].Value.ToString() == estado.BaseDatos)
+                // The message holds the 1-based position of the script that ran. dScripts was
+                // rebuilt from these same grid rows in grid order, so only that row and that entry
+                // are marked Ok, even when other scripts share its version.
+                if (item.Index == int.Parse(estado.Message) - 1)
                 {
                     item.Cells["Marca"].Value = true;
                     item.Cells["Detalle"].Value = "Ok";
-                    List<ScriptGrilla> sg = dScripts.Where(p => p.Version == estado.BaseDatos).ToList();
-                    // dScripts was rebuilt from these same grid rows, so a row found here has at
-                    // least one entry.
-                    sg[0].Marca = true;
-                    sg[0].Detalle = "Ok";
+                    dScripts[item.Index].Marca = true;
+                    dScripts[item.Index].Detalle = "Ok";
                 }
             }
         }
@@ -540,7 +537,9 @@ namespace App_GestorBasesDatos.Operaciones
         {
             foreach (var item in ugScriptFinales.Rows)
             {
-                if (item.Cells["Version"].Value.ToString() == error.BaseDatos)
+                // A row of the same version already marked Ok ran before the failure and keeps
+                // its result.
+                if (item.Cells["Version"].Value.ToString() == error.BaseDatos && !bool.Parse(item.Cells["Marca"].Value.ToString()))
                 {
                     // Marca false plus the message in Detalle is what
                     // ugScriptFinales_ClickCellButton shows. Rows marked Ok have Marca true and

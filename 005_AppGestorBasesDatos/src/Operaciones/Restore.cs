@@ -129,9 +129,6 @@ namespace App_GestorBasesDatos.Operaciones
                     // not sign in never sees the main screen.
                     this.Visible = false;
                     this.Opacity = 0;
-                    // OnLoad of the base class has already been called above; this second call
-                    // runs its load logic again.
-                    base.OnLoad(e);
                     using (LogueoBasesDatos frmLogueo = new LogueoBasesDatos())
                     {
                         frmLogueo.ShowInTaskbar = false;
@@ -142,6 +139,8 @@ namespace App_GestorBasesDatos.Operaciones
                         // connection leaves the screen open but unconnected.
                         if (frmLogueo._StateForm == StateForm.Logueado)
                         {
+                            this.Visible = true;
+                            this.Opacity = 1;
                             if (frmLogueo._conexion != null)
                             {
                                 this._eConexion = frmLogueo._conexion;
@@ -253,6 +252,8 @@ namespace App_GestorBasesDatos.Operaciones
             {
                 ugDetalleBases.DataSource = _GServidor.GetStringBasesDatos(ref msgError);
                 FormatearGrilla();
+                if (!string.IsNullOrEmpty(msgError))
+                    MessageBox.Show(msgError, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
             catch (Exception ex)
             {
@@ -515,9 +516,10 @@ namespace App_GestorBasesDatos.Operaciones
 
         private void RefrescaDataSourceFinal()
         {
-            // The final scripts are shown ordered by type and then version. ToArray hands the grid
-            // a snapshot, so later additions to dScripts only appear after this method runs again.
-            this.ugScriptFinales.DataSource = dScripts.OrderBy(p => p.TipoScripts).ThenBy(p => p.Version).ToArray();
+            // The final scripts are shown ordered by type and then version, by Scripts.ClaveVersion so
+            // that "1.10" comes after "1.9". ToArray hands the grid a snapshot, so later additions to
+            // dScripts only appear after this method runs again.
+            this.ugScriptFinales.DataSource = dScripts.OrderBy(p => p.TipoScripts).ThenBy(p => Scripts.ClaveVersion(p.Version)).ToArray();
             ActualizaBarraScripts(this.ugScriptFinales, this.usbScriptFinales, 3);
 
             var strValor = _publicos.GetParametros("TRANSACCIONSCRIPT");
@@ -556,20 +558,19 @@ namespace App_GestorBasesDatos.Operaciones
             RefrescaGrillasScripts();
 
             var sinergiaImportada = _GServidor.CargaSinergiaBasesDatos(_eConexion, _basedatos);
-            if (sinergiaImportada.Count > 0)
+            if (sinergiaImportada.Any(p => p.Descripcion == "Version del Sistema"))
             {
-                // The row whose Descripcion is "Version del Sistema" must exist and hold four
-                // dot-separated integers; if it is absent, FirstOrDefault gives null and Split
-                // throws, and fewer than four parts throws IndexOutOfRange. Nothing here catches
-                // either.
+                // The row whose Descripcion is "Version del Sistema" must hold four dot-separated
+                // integers; fewer than four parts throws IndexOutOfRange, and nothing here catches
+                // it.
                 var versionActual = sinergiaImportada.Where(p => p.Descripcion == "Version del Sistema").Select(s => s.Valor).FirstOrDefault().Split(Convert.ToChar("."));
                 _versionado = string.Format("{0}.{1}.{2}.{3}", int.Parse(versionActual[0]).ToString("00"), int.Parse(versionActual[1]).ToString("00"), int.Parse(versionActual[2]).ToString("00"), int.Parse(versionActual[3]).ToString("0"));
 
             }
             else
             {
-                // With no rows read from the database, this value marks the database as not
-                // recognised; the check below relies on this exact string.
+                // With no system version read from the database, this value marks the database as
+                // not recognised; the check below relies on this exact string.
                 _versionado = "25.00.00.0";
             }
 
