@@ -43,6 +43,42 @@ namespace GestorBasesDatos.Tests
         }
 
         [Fact]
+        public async Task ActualizarClave_RepetidaConElMismoUsuarioGuardaLaMismaClave()
+        {
+            Usuarios usuarios = new Usuarios();
+            Assert.Equal("", await usuarios.Guardar(new Usuario { CodigoUsuario = "CLAVES", Nombres = "Ana", Apellidos = "Paz", IdPerfil = 2, Activo = true }));
+            Usuario usuario = (await usuarios.GetAll()).Single(u => u.CodigoUsuario == "CLAVES");
+            usuario.Clave = "nueva";
+            Assert.True(await usuarios.ActualizarClave(usuario));
+            Assert.True(await usuarios.ActualizarClave(usuario));
+            Assert.True(await usuarios.Autenticar("CLAVES", "nueva"));
+            Assert.True(await usuarios.Autenticar("admin", "admin"));
+            Assert.Equal("", await usuarios.Eliminar(usuario.IdUsuario));
+        }
+
+        [Fact]
+        public async Task Listas_ConElTokenRechazadoDevuelvenElMensajeDelServidor()
+        {
+            string token = Entidades._token;
+            Entidades._token = "vencido";
+            try
+            {
+                Assert.Empty(await new Aplicativos().GetTodos(1));
+                Assert.Equal("Token inválido o ausente", Entidades.uMensajes.Descripcion);
+                Assert.Empty(await new Perfiles().GetTodos(1));
+                Assert.Equal("Token inválido o ausente", Entidades.uMensajes.Descripcion);
+                Assert.Empty(await new Scripts().GetTodos("", "", "", System.DateTime.MinValue, System.DateTime.MaxValue));
+                Assert.Equal("Token inválido o ausente", Entidades.uMensajes.Descripcion);
+                Assert.Empty(await new Parametros().GetParametros(1));
+                Assert.Equal("Token inválido o ausente", Entidades.uMensajes.Descripcion);
+            }
+            finally
+            {
+                Entidades._token = token;
+            }
+        }
+
+        [Fact]
         public async Task Perfiles_AltaListaYBaja_YNoSeBorraNiDesactivaSiTieneUsuarios()
         {
             Perfiles perfiles = new Perfiles();
@@ -95,6 +131,10 @@ namespace GestorBasesDatos.Tests
             Assert.Equal("BLOQUE", (await parametros.GetParametros(1)).Single(p => p.IdParametro == "TRANSACCIONSCRIPT").ValorParam);
             lista.Single(p => p.IdParametro == "TRANSACCIONSCRIPT").ValorParam = "SCRIPT";
             await parametros.GuardaParametros(lista);
+
+            // Un parámetro rechazado se informa aunque los siguientes se guarden.
+            lista.Insert(0, new Parametro { IdParametro = "", ValorParam = "X", IdUsuario = 1 });
+            Assert.Equal("El Parámetro no tiene identificador.", await parametros.GuardaParametros(lista));
         }
 
         [Fact]

@@ -74,6 +74,7 @@ namespace GestorBasesDatos.Tests
             }));
             Assert.Contains(System.Threading.Tasks.Task.Run(() => new CapaNegocios.Conexiones().GetConexiones(1)).Result,
                 c => c.Descripcion == "Guardada" && c.Autenticacion == (int)CapaEntidades.Enumeraciones.Autenticacion.SQLServer && c.Usuario == "sa");
+            Assert.True(pantalla.Visible && pantalla.Opacity == 1);
             PulsarCelda(Campo<UltraGrid>(pantalla, "ugDetalleBases"), "Ver", "name", "Empresa");
             List<CapaEntidades.DatosBase> detalle = (List<CapaEntidades.DatosBase>)Campo<DataGridView>(pantalla, "dgvDatosBase").DataSource;
             Assert.Contains(detalle, d => d.Categoria == "Autenticación" && d.Valor == "sa");
@@ -90,6 +91,29 @@ namespace GestorBasesDatos.Tests
             campo.Controls.OfType<Button>().First().PerformClick();
             Assert.Equal(new[] { "Articulos", "Rubros" }, Valores(Campo<UltraGrid>(pantalla, "ugEstructuraTabla"), "Tablas").OrderBy(t => t));
             pantalla.Close();
+        });
+
+        [Fact]
+        public void Conexion_RecargarLaListaNoCargaNingunaConexion() => EnHiloUI(() =>
+        {
+            Principal principal = InicioTests.Sesion();
+            List<CapaEntidades.Conexion> antes = CapaEntidades.Entidades.uConexiones;
+            LogueoBasesDatos logueo = null;
+            System.DateTime recargada = System.DateTime.MaxValue;
+            Guion(() => Cinta(principal, "btnBackups"), () => logueo.IsDisposed,
+                Cuando(() => (logueo = Abierto<LogueoBasesDatos>()) != null && CapaEntidades.Entidades.uConexiones != antes, () =>
+                {
+                    // Doble clic sobre el nombre de la lista de conexiones.
+                    typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(Campo<Control>(logueo, "lblConexionesBases"), new object[] { System.EventArgs.Empty });
+                    recargada = System.DateTime.Now;
+                }),
+                Cuando(() => System.DateTime.Now > recargada.AddSeconds(1), () =>
+                {
+                    Assert.Null(Campo<CapaEntidades.Conexion>(logueo, "_conexion"));
+                    Assert.Equal(-1, Campo<ComboBox>(logueo, "cmbConexionesBases").SelectedIndex);
+                    Pulsar(logueo, "btnCancelarDeta");
+                }));
         });
 
         /// <summary>Abre los procesos, marca la base, elige el proceso y lo ejecuta hasta el mensaje final.</summary>
@@ -123,13 +147,18 @@ namespace GestorBasesDatos.Tests
             Procesar(pantalla, "Pantalla", 2);
             Assert.Equal("Proceso de Reducir finalizado Correctamente!!!", _mensajes.Last());
 
-            Procesar(pantalla, "Pantalla", 0, Cuando(() => Abierto<BackupsPathFile>() != null, () =>
-            {
-                BackupsPathFile destino = Abierto<BackupsPathFile>();
-                Escribir(destino, "uteCampoUbicacionBase", carpeta + "\\");
-                Campo<CheckBox>(destino, "uckBorrarBase").Checked = true;
-                Pulsar(destino, "btnAceptarDeta");
-            }));
+            // Cancelar el buscador de carpetas deja la carpeta escrita.
+            Procesar(pantalla, "Pantalla", 0,
+                Cuando(() => Abierto<BackupsPathFile>() != null, () => Escribir(Abierto<BackupsPathFile>(), "uteCampoUbicacionBase", carpeta + "\\")),
+                Cuando(() => true, () => PulsarEditor(Campo<Control>(Abierto<BackupsPathFile>(), "uteCampoUbicacionBase"))),
+                CancelarBuscadorCarpetas(),
+                Cuando(() => BuscadorCarpetas() == null, () =>
+                {
+                    BackupsPathFile destino = Abierto<BackupsPathFile>();
+                    Assert.Equal(carpeta + "\\", Campo<Control>(destino, "uteCampoUbicacionBase").Text);
+                    Campo<CheckBox>(destino, "uckBorrarBase").Checked = true;
+                    Pulsar(destino, "btnAceptarDeta");
+                }));
             Assert.Equal("Proceso de Backup finalizado Correctamente!!!", _mensajes.Last());
             Assert.Single(Directory.GetFiles(carpeta, "Pantalla_FULL_*.BAK"));
             Assert.DoesNotContain("Pantalla", Valores(Campo<UltraGrid>(pantalla, "ugDetalleBases"), "name"));

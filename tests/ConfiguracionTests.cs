@@ -62,11 +62,15 @@ namespace GestorBasesDatos.Tests
         [Fact]
         public void Conexiones_NoSeBorraUnaPublicaAjena() => EnHiloUI(() =>
         {
-            Task.Run(() => new Conexiones().Guardar(new Conexion { Descripcion = "Ajena", Servidor = "otro", TipoConexion = 0, IdUsuario = 99, Activo = true })).Wait();
             ConexionesABM lista = Abrir<ConexionesABM>("btnConexiones");
+            Task.Run(() => new Conexiones().Guardar(new Conexion { Descripcion = "Ajena", Servidor = "otro", TipoConexion = 0, IdUsuario = 99, Activo = true })).Wait();
             UltraGrid grilla = Campo<UltraGrid>(lista, "ugBaseABM");
             Guion(() => Herramienta(lista, "tsbRefrescar"), () => !Cargando(lista) && Valores(grilla, "Descripcion").Contains("Ajena"));
+            // Modificarla sin cambiar su tipo no la hace propia.
             Seleccionar(grilla, "Descripcion", "Ajena");
+            Detalle<ConexionesDetalle>(lista, "tsbEditar", d => Escribir(d, "uteDescripcion", "Ajena editada"), () => Valores(grilla, "Descripcion").Contains("Ajena editada"));
+            Assert.Equal(99, Entidades.uConexiones.Single(c => c.Descripcion == "Ajena editada").IdUsuario);
+            Seleccionar(grilla, "Descripcion", "Ajena editada");
             Guion(() => Herramienta(lista, "tsbEliminar"), () => true, ResponderMensaje(_mensajes));
             Assert.Equal(new[] { "No se puede eliminar una Conexión Publica no Propia." }, _mensajes);
             lista.Close();
@@ -76,6 +80,11 @@ namespace GestorBasesDatos.Tests
         public void Parametros_SeGuardanYSeLeenDeNuevo() => EnHiloUI(() =>
         {
             App_GestorBasesDatos.Configuracion.Parametros pantalla = Abrir<App_GestorBasesDatos.Configuracion.Parametros>("btnParametros");
+            // Cancelar el buscador de carpetas deja la carpeta que había.
+            string carpeta = Campo<Control>(pantalla, "uteBackups").Text;
+            Assert.NotEqual("", carpeta);
+            Guion(() => PulsarEditor(Campo<Control>(pantalla, "uteBackups")), () => BuscadorCarpetas() == null, CancelarBuscadorCarpetas());
+            Assert.Equal(carpeta, Campo<Control>(pantalla, "uteBackups").Text);
             Campo<CheckBox>(pantalla, "uceTransaccionScript").Checked = true;
             Campo<ComboBox>(pantalla, "cmbTransaccionScript").SelectedValue = "BLOQUE";
             Guion(() => Pulsar(pantalla, "btnAceptarDeta"), () => Mensajes.Count == 1);

@@ -114,6 +114,23 @@ namespace GestorBasesDatos.Tests
             Detalle<UsuariosDetalle>(lista, "tsbCopiar", d => Escribir(d, "uteCodigoUsuario", "OPERADOR2"), () => Valores(grilla, "CodigoUsuario").Contains("OPERADOR2"));
             Assert.Equal("Copia de Usuario. Exitosa!!!", Mensajes.Last());
 
+            // Sin back end, la baja avisa el error y la pantalla sigue en uso.
+            Timer temporizador = Campo<Timer>(InicioTests.Sesion(), "tmrConexion");
+            temporizador.Enabled = false;
+            ServidoresPrueba.DetenerBackend();
+            try
+            {
+                Seleccionar(grilla, "CodigoUsuario", "OPERADOR2");
+                Eliminar(lista, grilla, () => Mensaje() == null);
+                Assert.NotEqual("Eliminacion de Usuario (OPERADOR2), Exitosa.", _mensajes.Last());
+            }
+            finally
+            {
+                ServidoresPrueba.ArrancarBackend();
+                temporizador.Enabled = true;
+            }
+            Guion(() => Herramienta(lista, "tsbRefrescar"), () => !Cargando(lista) && Valores(grilla, "CodigoUsuario").Contains("OPERADOR2"));
+
             foreach (string codigo in new[] { "OPERADOR2", "OPERADOR" })
             {
                 Seleccionar(grilla, "CodigoUsuario", codigo);

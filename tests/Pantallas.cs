@@ -66,12 +66,14 @@ namespace GestorBasesDatos.Tests
             temporizador.Tick += (s, e) =>
             {
                 if (reloj.Elapsed.TotalSeconds > 60 && error == null)
-                {
-                    // Vencido el plazo se cierran los diálogos modales abiertos para salir del guion.
                     error = new TimeoutException($"El guion quedó en el paso {siguiente} de {pasos.Length}; abiertos: "
                         + string.Join(", ", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + (f.GetType().Name == "MessageBoxForm" ? " '" + TextoMensaje(f) + "'" : "")))
                         + "; mensajes: " + string.Join(" | ", Mensajes));
+                if (error != null)
+                {
+                    // Con un paso fallido o vencido el plazo se cierran los diálogos modales abiertos para salir del guion.
                     foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList()) f.DialogResult = DialogResult.Cancel;
+                    return;
                 }
                 Form mensaje = Mensaje();
                 if (mensaje != null && (siguiente >= pasos.Length || !pasos[siguiente].EsMensaje))
@@ -184,6 +186,14 @@ namespace GestorBasesDatos.Tests
                     completar(detalle);
                     Pulsar(detalle, "btnAceptarDeta");
                 }));
+
+        /// <summary>Pulsa el botón de un editor; en los de carpeta abre el buscador de carpetas.</summary>
+        public static void PulsarEditor(Control editor) => editor.Controls.OfType<Button>().First().PerformClick();
+
+        public static Form BuscadorCarpetas() => Application.OpenForms.Cast<Form>().LastOrDefault(f => f.GetType().Name == "DialogForm" && f.Visible);
+
+        /// <summary>Cancela el buscador de carpetas abierto, como el usuario.</summary>
+        public static Paso CancelarBuscadorCarpetas() => Cuando(() => BuscadorCarpetas() != null, () => BuscadorCarpetas().DialogResult = DialogResult.Cancel);
 
         /// <summary>True mientras una lista recarga sus datos (el panel "Cargando Datos..." está a la vista).</summary>
         public static bool Cargando(Form lista) => Campo<Infragistics.Win.UltraWinStatusBar.UltraStatusBar>(lista, "usbBaseABM").Panels[0].Visible;

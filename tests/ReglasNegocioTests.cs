@@ -83,5 +83,30 @@ namespace GestorBasesDatos.Tests
             }
             Assert.Equal(CombosEnum._TransaccionScript, CombosEnum.Transacciones);
         });
+
+        [Fact]
+        public void CargaComboConexionesUsuario_SinParametroAvisaYUsaElValorPorDefecto() => Pantallas.EnHiloUI(() =>
+        {
+            (Usuario, List<Parametro>, List<Conexion>) antes = (Entidades.uLogueado, Entidades.uParametros, Entidades.uConexiones);
+            try
+            {
+                Entidades.uLogueado = new Usuario { IdUsuario = 1 };
+                Entidades.uParametros = new List<Parametro> { new Parametro { IdParametro = "SELECTORCONEXIONES", ValorParam = "USUARIOS", IdUsuario = 1 } };
+                Entidades.uConexiones = new List<Conexion>
+                {
+                    new Conexion { IdConexion = 1, Descripcion = "Pública", TipoConexion = 0 },
+                    new Conexion { IdConexion = 2, Descripcion = "Privada", TipoConexion = 1 }
+                };
+                ComboBox combo = new ComboBox { BindingContext = new BindingContext() };
+                List<string> mensajes = new List<string>();
+                Pantallas.Guion(() => new Negocios().CargaComboConexionesUsuario(combo), () => true, Pantallas.ResponderMensaje(mensajes));
+                Assert.StartsWith("Parámetro (CONEXIONESPRIVADAS) no Localizado", mensajes.Single());
+                Assert.Equal(2, combo.Items.Count);
+            }
+            finally
+            {
+                (Entidades.uLogueado, Entidades.uParametros, Entidades.uConexiones) = antes;
+            }
+        });
     }
 }

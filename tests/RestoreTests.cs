@@ -26,34 +26,48 @@ namespace GestorBasesDatos.Tests
             Mensajes.Clear();
         }
 
-        /// <summary>
-        /// Abre Restores sobre una copia de la base de ejemplo, marca el script Próximo (premarcado) y, si se pide,
-        /// la nivelación que falla; los aplica y los ejecuta en el modo dado. Devuelve el detalle de cada fila final.
-        /// </summary>
-        private List<string> Ejecutar(string baseDatos, string modo, bool conFalla)
+        /// <summary>Copia la base de ejemplo, abre Restores, conecta y elige la base.</summary>
+        private static Restore Abrir(string baseDatos)
         {
             File.Copy(Path.Combine(ServidoresPrueba.CarpetaSql, "Empresa.db"), Path.Combine(ServidoresPrueba.CarpetaSql, baseDatos + ".db"), true);
             Principal principal = InicioTests.Sesion();
+            Restore pantalla = null;
+            Guion(() => Cinta(principal, "btnRestores"), () => (pantalla = Pantalla<Restore>(principal)) != null
+                && Valores(Campo<UltraGrid>(pantalla, "ugDetalleBases"), "name").Contains(baseDatos), BasesDatosTests.Conectar());
+            BasesDatosTests.PulsarCelda(Campo<UltraGrid>(pantalla, "ugDetalleBases"), "Ver", "name", baseDatos);
+            Assert.Equal($"Base de Datos - [{baseDatos} (25.01.01.1)]", Campo<Infragistics.Win.Misc.UltraTile>(pantalla, "ultInformacionBase").Caption);
+            return pantalla;
+        }
+
+        /// <summary>
+        /// Abre Restores sobre una copia de la base de ejemplo, marca el script Próximo (premarcado) y, si se pide,
+        /// la nivelación que falla y un Próximo de su misma versión; los aplica y los ejecuta en el modo dado.
+        /// Devuelve el detalle de cada fila final.
+        /// </summary>
+        private List<string> Ejecutar(string baseDatos, string modo, bool conFalla, bool mismaVersion = false)
+        {
+            InicioTests.Sesion();
             Entidades.uParametros.Single(p => p.IdParametro == "TRANSACCIONSCRIPT").ValorParam = modo;
             Task.Run(() => new Scripts().Guardar(new Script
             {
                 Sistema = 1, Version = "25.03.01.1", TipoScripts = 3, Descripcion = "Nivelación que falla", ScriptVersion = "INSERT INTO NoExiste VALUES (1)"
             })).Wait();
             Entidades.uScripts = Task.Run(() => new Scripts().GetAll()).Result;
-            Restore pantalla = null;
-            Guion(() => Cinta(principal, "btnRestores"), () => (pantalla = Pantalla<Restore>(principal)) != null
-                && Valores(Campo<UltraGrid>(pantalla, "ugDetalleBases"), "name").Contains(baseDatos), BasesDatosTests.Conectar());
-            BasesDatosTests.PulsarCelda(Campo<UltraGrid>(pantalla, "ugDetalleBases"), "Ver", "name", baseDatos);
-            Assert.Equal($"Base de Datos - [{baseDatos} (25.01.01.1)]", Campo<Infragistics.Win.Misc.UltraTile>(pantalla, "ultInformacionBase").Caption);
+            if (mismaVersion)
+                Entidades.uScripts.Add(new Script { Sistema = 1, Version = "25.03.01.1", TipoScripts = 2, Descripcion = "Misma versión", ScriptVersion = "CREATE TABLE Otra (Id int)", DescripcionTipo = "Próximos" });
+            Restore pantalla = Abrir(baseDatos);
 
             Campo<ComboBox>(pantalla, "cmbAplicativos").SelectedValue = 1;
             UltraGrid proximos = Campo<UltraGrid>(pantalla, "ugProximos");
             Assert.True((bool)proximos.Rows.Single(f => f.Cells["Version"].Value.ToString() == "25.02.01.1").Cells["Marca"].Value);
+            if (mismaVersion)
+                proximos.Rows.Single(f => f.Cells["Version"].Value.ToString() == "25.03.01.1").Cells["Marca"].Value = true;
             if (conFalla)
                 Campo<UltraGrid>(pantalla, "ugNivelacion").Rows.Single(f => f.Cells["Version"].Value.ToString() == "25.03.01.1").Cells["Marca"].Value = true;
             Pulsar(pantalla, "btnAplicar");
             UltraGrid finales = Campo<UltraGrid>(pantalla, "ugScriptFinales");
-            Assert.Equal(conFalla ? new[] { "25.02.01.1", "25.03.01.1" } : new[] { "25.02.01.1" }, Valores(finales, "Version"));
+            Assert.Equal(new[] { "25.02.01.1" }.Concat(mismaVersion ? new[] { "25.03.01.1" } : new string[0]).Concat(conFalla ? new[] { "25.03.01.1" } : new string[0]),
+                Valores(finales, "Version"));
 
             Guion(() => Pulsar(pantalla, "btnEjecutar"), () => conFalla ? Valores(finales, "Detalle").Any(d => d.Contains("NoExiste")) : _mensajes.Count == 2,
                 conFalla ? new[] { ResponderMensaje(_mensajes, DialogResult.Yes) } : new[] { ResponderMensaje(_mensajes, DialogResult.Yes), ResponderMensaje(_mensajes) });
@@ -85,10 +99,45 @@ namespace GestorBasesDatos.Tests
         [Fact]
         public void Ejecucion_PorScriptConFallaGuardaLosAnteriores() => EnHiloUI(() =>
         {
-            List<string> detalle = Ejecutar("RestoreScript", "SCRIPT", true);
-            Assert.Equal("Ok", detalle.First());
+            // El script de la misma versión que la nivelación que falla corrió bien y queda Ok.
+            List<string> detalle = Ejecutar("RestoreScript", "SCRIPT", true, true);
+            Assert.Equal(new[] { "Ok", "Ok" }, detalle.Take(2));
             Assert.Contains("NoExiste", detalle.Last());
             Assert.True(TieneProveedores("RestoreScript"));
+        });
+
+        [Fact]
+        public void Versionados_ElRangoYElOrdenSiguenLosNumerosDeVersion() => EnHiloUI(() =>
+        {
+            InicioTests.Sesion();
+            Entidades.uScripts = Task.Run(() => new Scripts().GetAll()).Result;
+            foreach (string version in new[] { "25.04.01.9", "25.04.01.10" })
+                Entidades.uScripts.Add(new Script { Sistema = 1, Version = version, TipoScripts = 1, Descripcion = "Versión " + version, ScriptVersion = "SELECT 1" });
+            Restore pantalla = Abrir("RestoreRango");
+            Campo<ComboBox>(pantalla, "cmbAplicativos").SelectedValue = 1;
+            Assert.Equal("25.04.01.10", Campo<ComboBox>(pantalla, "cmbVersionHasta").Text);
+            Campo<ComboBox>(pantalla, "cmbVersionDesde").SelectedValue = "25.04.01.9";
+            Guion(() => Pulsar(pantalla, "btnRecargar"), () => true);
+            Assert.Equal(new[] { "25.04.01.9", "25.04.01.10" }, Valores(Campo<UltraGrid>(pantalla, "ugVersionados"), "Version"));
+            pantalla.Close();
+        });
+
+        [Fact]
+        public void BaseSinVersionDelSistema_AvisaQueNoEsDelFormato() => EnHiloUI(() =>
+        {
+            File.Copy(Path.Combine(ServidoresPrueba.CarpetaSql, "Empresa.db"), Path.Combine(ServidoresPrueba.CarpetaSql, "SinVersion.db"), true);
+            using (System.Data.SqlClient.SqlConnection cn = new System.Data.SqlClient.SqlConnection(new Negocios().GetConectionString(ServidoresPrueba.ConexionSql()) + "Pooling=false;"))
+            {
+                cn.Open();
+                new System.Data.SqlClient.SqlCommand("USE [SinVersion]; DELETE FROM Parametros WHERE IdParametro = 'VERSIONDB'", cn).ExecuteNonQuery();
+            }
+            Principal principal = InicioTests.Sesion();
+            Restore pantalla = null;
+            Guion(() => Cinta(principal, "btnRestores"), () => (pantalla = Pantalla<Restore>(principal)) != null
+                && Valores(Campo<UltraGrid>(pantalla, "ugDetalleBases"), "name").Contains("SinVersion"), BasesDatosTests.Conectar());
+            Guion(() => BasesDatosTests.PulsarCelda(Campo<UltraGrid>(pantalla, "ugDetalleBases"), "Ver", "name", "SinVersion"), () => true, ResponderMensaje(_mensajes));
+            Assert.StartsWith("La Base de Datos seleccionada, no corresponde a ningun formato", _mensajes.Single());
+            pantalla.Close();
         });
     }
 }

@@ -103,7 +103,14 @@ namespace GestorBasesDatos.Tests
                     UltraGrid descarga = Campo<UltraGrid>(exportar, "ugDescarga");
                     descarga.Rows.First(f => f.Cells["Version"].Value.ToString() == "25.01.02.1").Cells["Check"].Value = true;
                     Escribir(exportar, "uteCampoUbicacionBase", carpeta);
-                    Pulsar(exportar, "btnProcesar");
+                }),
+                // Cancelar el buscador de carpetas deja la carpeta escrita.
+                Cuando(() => true, () => PulsarEditor(Campo<Control>(Abierto<ScriptSistemaExportar>(), "uteCampoUbicacionBase"))),
+                CancelarBuscadorCarpetas(),
+                Cuando(() => BuscadorCarpetas() == null, () =>
+                {
+                    Assert.Equal(carpeta, Campo<Control>(Abierto<ScriptSistemaExportar>(), "uteCampoUbicacionBase").Text);
+                    Pulsar(Abierto<ScriptSistemaExportar>(), "btnProcesar");
                 }),
                 ResponderMensaje(_mensajes, DialogResult.Yes),
                 ResponderMensaje(_mensajes),

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using CapaEntidades;
@@ -105,6 +106,13 @@ namespace GestorBasesDatos.Tests
             Assert.Contains("Cannot open backup device", mensajes.Single());
             Assert.Contains("Empresa", Bases());
 
+            // Con borrado, la base tampoco se borra si el backup falló.
+            eventos = null;
+            Guion(() => eventos = Procesar(Enumeraciones.Procedimientos.Backup, "Empresa", "/no/existe/", true), () => eventos != null,
+                ResponderMensaje(mensajes));
+            Assert.Equal(new[] { "ERROR Empresa" }, eventos);
+            Assert.Contains("Empresa", Bases());
+
             eventos = null;
             Guion(() => eventos = Procesar(Enumeraciones.Procedimientos.Borrar, "Inexistente"), () => eventos != null,
                 ResponderMensaje(mensajes));
@@ -112,18 +120,43 @@ namespace GestorBasesDatos.Tests
             Assert.Contains("Cannot drop the database 'Inexistente'", mensajes.Last());
         });
 
+        [Fact]
+        public void Borrar_CierraLasOtrasSesionesDeLaBase() => EnHiloUI(() =>
+        {
+            CopiarBase("Ocupada");
+            List<string> eventos = null;
+            using (SqlConnection otra = new SqlConnection(new Negocios().GetConectionString(_cnx) + "Pooling=false;"))
+            {
+                otra.Open();
+                new SqlCommand("USE [Ocupada]", otra).ExecuteNonQuery();
+                Guion(() => eventos = Procesar(Enumeraciones.Procedimientos.Borrar, "Ocupada"), () => eventos != null);
+            }
+            Assert.Equal(new[] { "ESTADO Ocupada", "FIN Borrar" }, eventos);
+            Assert.DoesNotContain("Ocupada", Bases());
+        });
+
+        [Fact]
+        public void GetCodigoMaximo_DevuelveElMaximoConYSinCondicion()
+        {
+            string cnx = new Negocios().GetConectionString(_cnx);
+            string mensaje = string.Empty;
+            int idEmpresa = new GestorServidores(_cnx).GetStringBasesDatos(ref mensaje).Single(b => b.Name == "Empresa").Id;
+            Assert.Equal(idEmpresa, new CapaDatos.SqlServer().GetCodigoMaximo(cnx, "database_id", "sys.databases", "name = ''Empresa''"));
+            Assert.True(new CapaDatos.SqlServer().GetCodigoMaximo(cnx, "database_id", "sys.databases", "") >= idEmpresa);
+        }
+
         /// <summary>Corre los scripts en el modo dado; el segundo de los tres falla.</summary>
-        private List<string> CorrerScripts(string modo, string baseDatos)
+        private List<string> CorrerScripts(string modo, string baseDatos, Conexion conexion = null)
         {
             Entidades.uLogueado = new Usuario { IdUsuario = 1 };
             Entidades.uParametros = new List<Parametro> { new Parametro { IdParametro = "TRANSACCIONSCRIPT", ValorParam = modo, IdUsuario = 1 } };
             List<string> eventos = new List<string>();
-            ScriptsBasesDatos scripts = new ScriptsBasesDatos(_cnx);
+            ScriptsBasesDatos scripts = new ScriptsBasesDatos(conexion ?? _cnx);
             scripts.Estado += (s, e) => eventos.Add("ESTADO " + e.BaseDatos);
             scripts.InformarError += (s, e) => eventos.Add("ERROR " + e.BaseDatos + " " + e.Message);
             scripts.ProcesarScriptBasesDatos(new List<ScriptGrilla>
             {
-                new ScriptGrilla { Version = "1", ScriptVersion = "CREATE TABLE Nueva (Id int)\r\nGO\r\nINSERT INTO Nueva VALUES (1)\r\n" },
+                new ScriptGrilla { Version = "1", ScriptVersion = "CREATE TABLE Nueva (Id int, CODIGO int)\r\nGO\r\nINSERT INTO Nueva VALUES (1, 1)\r\n" },
                 new ScriptGrilla { Version = "2", ScriptVersion = "INSERT INTO NoExiste VALUES (1)" },
                 new ScriptGrilla { Version = "3", ScriptVersion = "INSERT INTO Nueva VALUES (3)" }
             }, baseDatos);
@@ -144,6 +177,13 @@ namespace GestorBasesDatos.Tests
             eventos = CorrerScripts("SCRIPT", "PorScript");
             Assert.Equal(2, eventos.Count);
             Assert.Contains(new GestorServidores(_cnx).CargaListaTablasDatos(_cnx, "PorScript"), t => t.Descripcion == "Nueva" && t.Valor == 1);
+        }
+
+        [Fact]
+        public void Scripts_SinIngresoInformanElErrorDelServidor()
+        {
+            foreach (string modo in new[] { "BLOQUE", "SCRIPT" })
+                Assert.Contains("Login failed for user 'sa'", CorrerScripts(modo, "Empresa", ServidoresPrueba.ConexionSql("otra")).Single());
         }
     }
 }
