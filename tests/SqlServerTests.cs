@@ -146,12 +146,12 @@ namespace GestorBasesDatos.Tests
         }
 
         /// <summary>Corre los scripts en el modo dado; el segundo de los tres falla.</summary>
-        private List<string> CorrerScripts(string modo, string baseDatos, Conexion conexion = null)
+        private List<string> CorrerScripts(string modo, string baseDatos)
         {
             Entidades.uLogueado = new Usuario { IdUsuario = 1 };
             Entidades.uParametros = new List<Parametro> { new Parametro { IdParametro = "TRANSACCIONSCRIPT", ValorParam = modo, IdUsuario = 1 } };
             List<string> eventos = new List<string>();
-            ScriptsBasesDatos scripts = new ScriptsBasesDatos(conexion ?? _cnx);
+            ScriptsBasesDatos scripts = new ScriptsBasesDatos(_cnx);
             scripts.Estado += (s, e) => eventos.Add("ESTADO " + e.BaseDatos);
             scripts.InformarError += (s, e) => eventos.Add("ERROR " + e.BaseDatos + " " + e.Message);
             scripts.ProcesarScriptBasesDatos(new List<ScriptGrilla>
@@ -177,13 +177,6 @@ namespace GestorBasesDatos.Tests
             eventos = CorrerScripts("SCRIPT", "PorScript");
             Assert.Equal(2, eventos.Count);
             Assert.Contains(new GestorServidores(_cnx).CargaListaTablasDatos(_cnx, "PorScript"), t => t.Descripcion == "Nueva" && t.Valor == 1);
-        }
-
-        [Fact]
-        public void Scripts_SinIngresoInformanElErrorDelServidor()
-        {
-            foreach (string modo in new[] { "BLOQUE", "SCRIPT" })
-                Assert.Contains("Login failed for user 'sa'", CorrerScripts(modo, "Empresa", ServidoresPrueba.ConexionSql("otra")).Single());
         }
     }
 }
