@@ -88,7 +88,7 @@ namespace GestorBasesDatos.Tests
 
             Infragistics.Win.UltraWinEditors.UltraTextEditor campo = Campo<Infragistics.Win.UltraWinEditors.UltraTextEditor>(pantalla, "uteCampoTablaBase");
             campo.Text = "IdRubro";
-            campo.Controls.OfType<Button>().First().PerformClick();
+            PulsarEditor(campo);
             Assert.Equal(new[] { "Articulos", "Rubros" }, Valores(Campo<UltraGrid>(pantalla, "ugEstructuraTabla"), "Tablas").OrderBy(t => t));
             pantalla.Close();
         });

@@ -26,7 +26,7 @@ namespace GestorBasesDatos.Tests
             Mensajes.Clear();
         }
 
-        /// <summary>Copia la base de ejemplo, abre Restores, conecta y elige la base.</summary>
+        /// <summary>Copia la base de ejemplo con otro nombre, abre Restores y conecta.</summary>
         private static Restore Abrir(string baseDatos)
         {
             File.Copy(Path.Combine(ServidoresPrueba.CarpetaSql, "Empresa.db"), Path.Combine(ServidoresPrueba.CarpetaSql, baseDatos + ".db"), true);
@@ -34,9 +34,14 @@ namespace GestorBasesDatos.Tests
             Restore pantalla = null;
             Guion(() => Cinta(principal, "btnRestores"), () => (pantalla = Pantalla<Restore>(principal)) != null
                 && Valores(Campo<UltraGrid>(pantalla, "ugDetalleBases"), "name").Contains(baseDatos), BasesDatosTests.Conectar());
+            return pantalla;
+        }
+
+        /// <summary>Elige la copia de la base de ejemplo, que está en la versión 25.01.01.1.</summary>
+        private static void Elegir(Restore pantalla, string baseDatos)
+        {
             BasesDatosTests.PulsarCelda(Campo<UltraGrid>(pantalla, "ugDetalleBases"), "Ver", "name", baseDatos);
             Assert.Equal($"Base de Datos - [{baseDatos} (25.01.01.1)]", Campo<Infragistics.Win.Misc.UltraTile>(pantalla, "ultInformacionBase").Caption);
-            return pantalla;
         }
 
         /// <summary>
@@ -56,6 +61,7 @@ namespace GestorBasesDatos.Tests
             if (mismaVersion)
                 Entidades.uScripts.Add(new Script { Sistema = 1, Version = "25.03.01.1", TipoScripts = 2, Descripcion = "Misma versión", ScriptVersion = "CREATE TABLE Otra (Id int)", DescripcionTipo = "Próximos" });
             Restore pantalla = Abrir(baseDatos);
+            Elegir(pantalla, baseDatos);
 
             Campo<ComboBox>(pantalla, "cmbAplicativos").SelectedValue = 1;
             UltraGrid proximos = Campo<UltraGrid>(pantalla, "ugProximos");
@@ -114,6 +120,7 @@ namespace GestorBasesDatos.Tests
             foreach (string version in new[] { "25.04.01.9", "25.04.01.10" })
                 Entidades.uScripts.Add(new Script { Sistema = 1, Version = version, TipoScripts = 1, Descripcion = "Versión " + version, ScriptVersion = "SELECT 1" });
             Restore pantalla = Abrir("RestoreRango");
+            Elegir(pantalla, "RestoreRango");
             Campo<ComboBox>(pantalla, "cmbAplicativos").SelectedValue = 1;
             Assert.Equal("25.04.01.10", Campo<ComboBox>(pantalla, "cmbVersionHasta").Text);
             Campo<ComboBox>(pantalla, "cmbVersionDesde").SelectedValue = "25.04.01.9";
@@ -125,16 +132,12 @@ namespace GestorBasesDatos.Tests
         [Fact]
         public void BaseSinVersionDelSistema_AvisaQueNoEsDelFormato() => EnHiloUI(() =>
         {
-            File.Copy(Path.Combine(ServidoresPrueba.CarpetaSql, "Empresa.db"), Path.Combine(ServidoresPrueba.CarpetaSql, "SinVersion.db"), true);
+            Restore pantalla = Abrir("SinVersion");
             using (System.Data.SqlClient.SqlConnection cn = new System.Data.SqlClient.SqlConnection(new Negocios().GetConectionString(ServidoresPrueba.ConexionSql()) + "Pooling=false;"))
             {
                 cn.Open();
                 new System.Data.SqlClient.SqlCommand("USE [SinVersion]; DELETE FROM Parametros WHERE IdParametro = 'VERSIONDB'", cn).ExecuteNonQuery();
             }
-            Principal principal = InicioTests.Sesion();
-            Restore pantalla = null;
-            Guion(() => Cinta(principal, "btnRestores"), () => (pantalla = Pantalla<Restore>(principal)) != null
-                && Valores(Campo<UltraGrid>(pantalla, "ugDetalleBases"), "name").Contains("SinVersion"), BasesDatosTests.Conectar());
             Guion(() => BasesDatosTests.PulsarCelda(Campo<UltraGrid>(pantalla, "ugDetalleBases"), "Ver", "name", "SinVersion"), () => true, ResponderMensaje(_mensajes));
             Assert.StartsWith("La Base de Datos seleccionada, no corresponde a ningun formato", _mensajes.Single());
             pantalla.Close();
