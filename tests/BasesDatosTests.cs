@@ -73,7 +73,7 @@ namespace GestorBasesDatos.Tests
                 Pulsar(Abierto<App_GestorBasesDatos.Configuracion.ConexionesDetalle>(), "btnAceptarDeta");
             }));
             Assert.Contains(System.Threading.Tasks.Task.Run(() => new CapaNegocios.Conexiones().GetConexiones(1)).Result,
-                c => c.Descripcion == "Guardada" && c.Autenticacion == (int)CapaEntidades.Enumeraciones.Autenticacion.SQLServer && c.Usuario == "sa");
+                c => c.Descripcion == "Guardada" && c.Autenticacion == (int)CapaEntidades.Enumeraciones.Autenticacion.SqlServer && c.Usuario == "sa");
             Assert.True(pantalla.Visible && pantalla.Opacity == 1);
             PulsarCelda(Campo<UltraGrid>(pantalla, "ugDetalleBases"), "Ver", "name", "Empresa");
             List<CapaEntidades.DatosBase> detalle = (List<CapaEntidades.DatosBase>)Campo<DataGridView>(pantalla, "dgvDatosBase").DataSource;

@@ -95,7 +95,7 @@ namespace GestorBasesDatos.Tests
                 Cuando(() => Mensaje() == null, () => Pulsar(ingreso, "btnCancelarDeta")));
 
             Assert.Equal(new[] { "El Usuario no puede ser vacio", "Usuario o Clave incorrectos" }, mensajes);
-            Assert.NotEqual(Enumeraciones.StateForm.Aceptar, ingreso.StateForm);
+            Assert.NotEqual(Enumeraciones.StateForm.Ok, ingreso.StateForm);
         });
     }
 }

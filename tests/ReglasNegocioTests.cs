@@ -81,7 +81,6 @@ namespace GestorBasesDatos.Tests
                 new Negocios().CargaComboDesdeEnum(ref combo, par.Key);
                 Assert.Equal(par.Value, combo.Text);
             }
-            Assert.Equal(CombosEnum._TransaccionScript, CombosEnum.Transacciones);
         });
 
         [Fact]

@@ -416,8 +416,7 @@ namespace CapaEntidades
         public enum Autenticacion
         {
             Windows,
-            SqlServer,
-            SQLServer = SqlServer
+            SqlServer
         }
 
         public enum CombosEnum
@@ -428,22 +427,7 @@ namespace CapaEntidades
             _TiposScripts,
             _Aplicativos,
             _TransaccionScript,
-            _FiltradoConexiones,
-            Autenticaciones = _Autenticacion,
-            Autenticacion = _Autenticacion,
-            CombosLogueos = _Autenticacion,
-            ProcesosDataBase = _ProcesosDB,
-            Procedimientos = _ProcesosDB,
-            TipoConexiones = _TiposConexión,
-            TipoConexion = _TiposConexión,
-            TipoScripts = _TiposScripts,
-            TipoScript = _TiposScripts,
-            Versiados = _TiposScripts,
-            Aplicativos = _Aplicativos,
-            Transacciones = _TransaccionScript,
-            TransaccionScript = _TransaccionScript,
-            FiltradoConexiones = _FiltradoConexiones,
-            FiltraConexiones = _FiltradoConexiones
+            _FiltradoConexiones
         }
         /// <summary>
         /// Several members share a value (_Loguin, _Users = 1; _Backup, _Conexiones = 2; _Restore,
@@ -496,30 +480,7 @@ namespace CapaEntidades
             Consultar,
             Copiar,
             Ok,
-            Cancel,
-            Aceptar = Ok,
-            ConexionForzada = Ok,
-            Logueado = Ok,
-            PasoDestino = Ok,
-            Cancelado = Cancel,
-            Salir = Cancel,
-            Alta = Insertar,
-            Agregar = Insertar,
-            Ingreso = Insertar,
-            Nuevo = Insertar,
-            Add = Insertar,
-            NEW = Insertar,
-            Modificacion = Actualizar,
-            Modificar = Actualizar,
-            Editar = Actualizar,
-            Edit = Actualizar,
-            MODIFY = Actualizar,
-            Copia = Copiar,
-            Duplicar = Copiar,
-            Guardar = Copiar,
-            Copy = Copiar,
-            COPY = Copiar,
-            Ver = Consultar
+            Cancel
         }
         public enum TipoConexion
         {
@@ -547,11 +508,7 @@ namespace CapaEntidades
             Nivelacion,
             Sistema,
             Internos,
-            Modelos,
-            NotDefined = Ninguno,
-            Interno = Internos,
-            ScriptCierre = Sistema,
-            ReversionScripCierre = Internos
+            Modelos
         }
         /// <summary>
         /// Posiciones de los paneles de usbPrincipal, contando los separadores de 5 píxeles.

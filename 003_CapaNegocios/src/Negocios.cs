@@ -38,31 +38,31 @@ namespace CapaNegocios
         {
             switch (_EnumCombo)
             {
-                case CombosEnum.Autenticaciones:
+                case CombosEnum._Autenticacion:
                     cmbExterno.DataSource = GetAutenticaciones();
                     break;
 
-                case CombosEnum.TipoConexiones:
+                case CombosEnum._TiposConexión:
                     cmbExterno.DataSource = GetTiposConexiones();
                     break;
 
-                case CombosEnum.ProcesosDataBase:
+                case CombosEnum._ProcesosDB:
                     cmbExterno.DataSource = GetProcesosDataBase();
                     break;
 
-                case CombosEnum.TipoScripts:
+                case CombosEnum._TiposScripts:
                     cmbExterno.DataSource = GetTiposScripts();
                     break;
 
-                case CombosEnum.Aplicativos:
+                case CombosEnum._Aplicativos:
                     cmbExterno.DataSource = GetAplicativos();
                     break;
 
-                case CombosEnum.Transacciones:
+                case CombosEnum._TransaccionScript:
                     cmbExterno.DataSource = GetTransaccionScript();
                     break;
 
-                case CombosEnum.FiltradoConexiones:
+                case CombosEnum._FiltradoConexiones:
                     cmbExterno.DataSource = GetFiltradoConexiones();
                     break;
 

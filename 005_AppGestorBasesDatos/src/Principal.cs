@@ -67,7 +67,7 @@ namespace App_GestorBasesDatos
                         frm.ShowInTaskbar = true;
                         frm.StartPosition = FormStartPosition.CenterScreen;
                         frm.ShowDialog();
-                        if (frm.StateForm == Enumeraciones.StateForm.Aceptar)
+                        if (frm.StateForm == Enumeraciones.StateForm.Ok)
                         {
                             //Carga botones del menu de herramientas
                             ConfiguraBarraHerramientas();

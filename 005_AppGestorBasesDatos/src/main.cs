@@ -8,7 +8,7 @@ namespace App_GestorBasesDatos
 {
     /// <summary>
     /// Ingreso al sistema: pide usuario y clave, obtiene el token del back end y carga el usuario.
-    /// StateForm queda en Aceptar sólo cuando el ingreso fue correcto.
+    /// StateForm queda en Ok sólo cuando el ingreso fue correcto.
     /// </summary>
     public partial class main : BaseDeta
     {
@@ -49,7 +49,7 @@ namespace App_GestorBasesDatos
                 if (await _rUsuarios.Autenticar(uteUsuario.Text.Trim(), uteClave.Text))
                 {
                     eUsuario = await _rUsuarios.GetUno(0, uteUsuario.Text.Trim());
-                    StateForm = Enumeraciones.StateForm.Aceptar;
+                    StateForm = Enumeraciones.StateForm.Ok;
                     DialogResult = DialogResult.OK;
                 }
                 else

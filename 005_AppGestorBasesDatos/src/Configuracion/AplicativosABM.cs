@@ -86,19 +86,19 @@ namespace App_GestorBasesDatos.Configuracion
 
         protected override void Agregar()
         {
-            this.AbrirDetalle(new Aplicativo { Activo = true }, Enumeraciones.StateForm.Ingreso);
+            this.AbrirDetalle(new Aplicativo { Activo = true }, Enumeraciones.StateForm.Insertar);
         }
 
         protected override void Editar()
         {
-            this.AbrirDetalle(this.eGrilla.FilaSeleccionada<Aplicativo>(ref this.ugBaseABM), Enumeraciones.StateForm.Modificacion);
+            this.AbrirDetalle(this.eGrilla.FilaSeleccionada<Aplicativo>(ref this.ugBaseABM), Enumeraciones.StateForm.Actualizar);
         }
 
         protected override void Copiar()
         {
             var eAplicativoCopiar = this.eGrilla.FilaSeleccionada<Aplicativo>(ref this.ugBaseABM);
             eAplicativoCopiar.IdAplicativo = 0;  // se inicializa para que adopte un valor desde la grabacion.
-            this.AbrirDetalle(eAplicativoCopiar, Enumeraciones.StateForm.Copia);
+            this.AbrirDetalle(eAplicativoCopiar, Enumeraciones.StateForm.Copiar);
         }
 
         protected override async void Eliminar()

@@ -29,18 +29,18 @@ namespace App_GestorBasesDatos.Configuracion
             // reach the entity.
             BindearControles();
 
-            if (StateForm == CapaEntidades.Enumeraciones.StateForm.Ingreso)
+            if (StateForm == CapaEntidades.Enumeraciones.StateForm.Insertar)
             {
                 LogosFormularios(4);
                 TituloFormulario("Ingreso de Nuevo Aplicativo.-");
             }
-            else if (StateForm == CapaEntidades.Enumeraciones.StateForm.Modificacion)
+            else if (StateForm == CapaEntidades.Enumeraciones.StateForm.Actualizar)
             {
                 LogosFormularios(7);
                 TituloFormulario("Modificación de Aplicativo.-");
                 uteCodigoAplicativo.Enabled = false; // No se debe poder modificar Código
             }
-            else if (StateForm == CapaEntidades.Enumeraciones.StateForm.Copia)
+            else if (StateForm == CapaEntidades.Enumeraciones.StateForm.Copiar)
             {
                 LogosFormularios(6);
                 TituloFormulario("Copia de Perfil Aplicativo.-");
@@ -70,11 +70,11 @@ namespace App_GestorBasesDatos.Configuracion
                 // message below still shows first.
                 DialogResult = DialogResult.OK;
                 var sMensaje = " de Aplicativo. Exitosa!!!";
-                if (StateForm == CapaEntidades.Enumeraciones.StateForm.Ingreso)
+                if (StateForm == CapaEntidades.Enumeraciones.StateForm.Insertar)
                     sMensaje = $"{"Incorporación"}{sMensaje}";
-                else if (StateForm == CapaEntidades.Enumeraciones.StateForm.Modificacion)
+                else if (StateForm == CapaEntidades.Enumeraciones.StateForm.Actualizar)
                     sMensaje = $"{"Actualización"}{sMensaje}";
-                else if (StateForm == CapaEntidades.Enumeraciones.StateForm.Copia)
+                else if (StateForm == CapaEntidades.Enumeraciones.StateForm.Copiar)
                     sMensaje = $"{"Copia"}{sMensaje}";
 
                 MessageBox.Show(sMensaje, _tituloMSG, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);

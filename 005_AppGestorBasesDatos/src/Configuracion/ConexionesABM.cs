@@ -154,7 +154,7 @@ namespace App_GestorBasesDatos.Configuracion
 
         protected override void Agregar()
         {
-            using (ConexionesDetalle detalle = new ConexionesDetalle(new Conexion(), StateForm.Add))
+            using (ConexionesDetalle detalle = new ConexionesDetalle(new Conexion(), StateForm.Insertar))
             {
                 detalle.ShowDialog();
                 // The grid is reloaded only when the dialog closes with OK, so cancelling leaves
@@ -170,7 +170,7 @@ namespace App_GestorBasesDatos.Configuracion
         {
             using (
                 ConexionesDetalle detalle = new ConexionesDetalle(eGrilla.FilaSeleccionada<Conexion>(ref ugBaseABM),
-                    StateForm.Edit))
+                    StateForm.Actualizar))
             {
                 detalle.ShowDialog();
                 if (detalle.DialogResult == DialogResult.OK)
@@ -202,7 +202,7 @@ namespace App_GestorBasesDatos.Configuracion
                 NombreTipoConex = eConexion.NombreTipoConex,
             };
             //Levanto el Formulario Detalles de la Interface.
-            using (ConexionesDetalle detalle = new ConexionesDetalle(eCopia, StateForm.Copy))
+            using (ConexionesDetalle detalle = new ConexionesDetalle(eCopia, StateForm.Copiar))
             {
                 detalle.ShowDialog();
                 if (detalle.DialogResult == DialogResult.OK)

@@ -57,7 +57,7 @@ namespace App_GestorBasesDatos.Configuracion
                 TituloFormulario( "Ingreso de Nueva Conexión.-" );
 
             }
-            else if ( StateForm == StateForm.Modificar )
+            else if ( StateForm == StateForm.Actualizar )
             {
                 LogosFormularios( 7 );
                 TituloFormulario( "Modificación de Conexión.-" );
@@ -66,7 +66,7 @@ namespace App_GestorBasesDatos.Configuracion
                 cmbAutenticacion.SelectedValue = ( ( CapaEntidades.Conexion ) this._eEntidades ).Autenticacion.ToString();
                 cmbTipoConexion.SelectedValue = ( ( CapaEntidades.Conexion ) this._eEntidades ).TipoConexion.ToString();
             }
-            else if ( StateForm == StateForm.Duplicar )
+            else if ( StateForm == StateForm.Copiar )
             {
                 LogosFormularios( 6 );
                 TituloFormulario( "Copia de Conexión Existente.-" );
@@ -140,8 +140,8 @@ namespace App_GestorBasesDatos.Configuracion
         private void CargaCombosFormulario()
         {
             this.CargaServidorDesdeConexiones( ( CapaEntidades.Conexion ) this._eEntidades );
-            this._publicos.CargaComboDesdeEnum( ref this.cmbAutenticacion, CapaEntidades.Enumeraciones.CombosEnum.Autenticacion );
-            this._publicos.CargaComboDesdeEnum( ref this.cmbTipoConexion, CapaEntidades.Enumeraciones.CombosEnum.TipoConexion );
+            this._publicos.CargaComboDesdeEnum( ref this.cmbAutenticacion, CapaEntidades.Enumeraciones.CombosEnum._Autenticacion );
+            this._publicos.CargaComboDesdeEnum( ref this.cmbTipoConexion, CapaEntidades.Enumeraciones.CombosEnum._TiposConexión );
         }
 
         private void CargaServidorDesdeConexiones( CapaEntidades.Conexion eConexion )
@@ -163,7 +163,7 @@ namespace App_GestorBasesDatos.Configuracion
         {
 
             // Control de Conexiones Privadas / Públicas
-            if ( StateForm == StateForm.Modificar && int.Parse( cmbTipoConexion.SelectedValue.ToString() ) == ( int ) CapaEntidades.Enumeraciones.TipoConexion.Privada && ( ( CapaEntidades.Conexion ) this._eEntidades ).IdUsuario != CapaEntidades.Entidades.uLogueado.IdUsuario )
+            if ( StateForm == StateForm.Actualizar && int.Parse( cmbTipoConexion.SelectedValue.ToString() ) == ( int ) CapaEntidades.Enumeraciones.TipoConexion.Privada && ( ( CapaEntidades.Conexion ) this._eEntidades ).IdUsuario != CapaEntidades.Entidades.uLogueado.IdUsuario )
             {
                 // Reached only when editing, the chosen type is Privada and the record belongs to
                 // another user; nothing is saved and the dialog stays open.
@@ -176,7 +176,7 @@ namespace App_GestorBasesDatos.Configuracion
 
             ( ( CapaEntidades.Conexion ) this._eEntidades ).Autenticacion = int.Parse( cmbAutenticacion.SelectedValue.ToString() );
             ( ( CapaEntidades.Conexion ) this._eEntidades ).TipoConexion = int.Parse( cmbTipoConexion.SelectedValue.ToString() );
-            if ( StateForm != StateForm.Modificar )
+            if ( StateForm != StateForm.Actualizar )
                 ( ( CapaEntidades.Conexion ) this._eEntidades ).IdUsuario = CapaEntidades.Entidades.uLogueado.IdUsuario;
 
             // The combo values are now in the entity, because the combos are not bound. A new or
@@ -198,11 +198,11 @@ namespace App_GestorBasesDatos.Configuracion
                     // For example, "Incorporación" gives "Incorporación de Conexión. Exitosa!!!".
                     sMensaje = String.Format( "{0}{1}", "Incorporación", sMensaje );
                 }
-                else if ( StateForm == StateForm.Modificar )
+                else if ( StateForm == StateForm.Actualizar )
                 {
                     sMensaje = String.Format( "{0}{1}", "Actualización", sMensaje );
                 }
-                else if ( StateForm == StateForm.Duplicar )
+                else if ( StateForm == StateForm.Copiar )
                 {
                     sMensaje = String.Format( "{0}{1}", "Copia", sMensaje );
                 }
@@ -229,7 +229,7 @@ namespace App_GestorBasesDatos.Configuracion
             {
                 // Credentials apply only to SQLServer authentication; with the OnPropertyChanged
                 // bindings, clearing the fields also empties Usuario and Password in the entity.
-                gpbAutenticacion.Enabled = cmbAutenticacion.SelectedValue.ToString() == ( ( int ) CapaEntidades.Enumeraciones.Autenticacion.SQLServer ).ToString();
+                gpbAutenticacion.Enabled = cmbAutenticacion.SelectedValue.ToString() == ( ( int ) CapaEntidades.Enumeraciones.Autenticacion.SqlServer ).ToString();
 
                 if ( gpbAutenticacion.Enabled )
                 {

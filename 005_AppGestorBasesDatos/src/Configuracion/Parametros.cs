@@ -30,9 +30,9 @@ namespace App_GestorBasesDatos.Configuracion
                 // cleared before CargaParametros so that ticking those boxes there still enables
                 // their combos.
                 _Cargando = true;
-                _publicos.CargaComboDesdeEnum(ref cmbTransaccionScript, CombosEnum.TransaccionScript);
+                _publicos.CargaComboDesdeEnum(ref cmbTransaccionScript, CombosEnum._TransaccionScript);
                 cmbTransaccionScript.SelectedIndex = -1;
-                _publicos.CargaComboDesdeEnum(ref cmbFiltraConexiones, CombosEnum.FiltraConexiones);
+                _publicos.CargaComboDesdeEnum(ref cmbFiltraConexiones, CombosEnum._FiltradoConexiones);
                 cmbFiltraConexiones.SelectedIndex = -1;
                 _Cargando = false;
                 CargaParametros();

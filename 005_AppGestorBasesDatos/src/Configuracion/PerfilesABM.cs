@@ -110,7 +110,7 @@ namespace App_GestorBasesDatos.Configuracion
         protected override void Agregar()
         {
             // ShowDialog does not dispose the form when it closes, hence the using block.
-            using (var fAgregarPerfil = new PerfilesDetalle(new Perfil(), Enumeraciones.StateForm.NEW))
+            using (var fAgregarPerfil = new PerfilesDetalle(new Perfil(), Enumeraciones.StateForm.Insertar))
             {
                 fAgregarPerfil.ShowDialog();
                 // Cancelling leaves the grid as it is, with no refetch.
@@ -122,7 +122,7 @@ namespace App_GestorBasesDatos.Configuracion
         }
         protected override void Editar()
         {
-            using (var fEditarPerfil = new PerfilesDetalle(this.eGrilla.FilaSeleccionada<Perfil>(ref this.ugBaseABM), Enumeraciones.StateForm.MODIFY))
+            using (var fEditarPerfil = new PerfilesDetalle(this.eGrilla.FilaSeleccionada<Perfil>(ref this.ugBaseABM), Enumeraciones.StateForm.Actualizar))
             {
                 fEditarPerfil.ShowDialog();
                 if (DialogResult.OK == fEditarPerfil.DialogResult)
@@ -135,7 +135,7 @@ namespace App_GestorBasesDatos.Configuracion
         {
             var ePerfilCopiar = this.eGrilla.FilaSeleccionada<Perfil>(ref this.ugBaseABM);
             ePerfilCopiar.IdPerfil = 0;  // se inicializa para que adopte un valor desde la grabacion.
-            using (var fCopiarPerfil = new PerfilesDetalle(ePerfilCopiar, Enumeraciones.StateForm.COPY))
+            using (var fCopiarPerfil = new PerfilesDetalle(ePerfilCopiar, Enumeraciones.StateForm.Copiar))
             {
                 fCopiarPerfil.ShowDialog();
                 if (DialogResult.OK == fCopiarPerfil.DialogResult)

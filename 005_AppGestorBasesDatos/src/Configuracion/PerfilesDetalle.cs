@@ -39,17 +39,17 @@ namespace App_GestorBasesDatos.Configuracion
             // Binding must come before the COPY branch, so clearing the code text also clears the
             // entity's Codigo.
             this.BindearControles();   // Aca se Vincula la Entidad con los Controles que tendra informacion.            
-            if (StateForm == StateForm.NEW)
+            if (StateForm == StateForm.Insertar)
             {
                 this.LogosFormularios(4);
                 this.TituloFormulario("Ingreso de Nuevo Perfil.-");
-            } else if (StateForm == StateForm.MODIFY)
+            } else if (StateForm == StateForm.Actualizar)
             {
                 this.LogosFormularios(7);
                 this.TituloFormulario("Modificación de Perfil.-");
                 // The Codigo field cannot be changed when modifying an existing profile.
                 this.uteCodigoPerfil.Enabled = false;
-            } else if (StateForm == StateForm.COPY)
+            } else if (StateForm == StateForm.Copiar)
             {
                 this.LogosFormularios(6);
                 this.TituloFormulario("Copia de Perfil Existente.-");
@@ -83,15 +83,15 @@ namespace App_GestorBasesDatos.Configuracion
                 base.DialogResult = DialogResult.OK;
                 // Prefixed by state, so NEW gives "Incorporación de Perfil. Exitosa!!!".
                 string sMensaje = " de Perfil. Exitosa!!!";
-                if (StateForm == StateForm.NEW)
+                if (StateForm == StateForm.Insertar)
                 {
                     sMensaje = string.Format("{0}{1}", "Incorporación", sMensaje);
                 }
-                else if (StateForm == StateForm.MODIFY)
+                else if (StateForm == StateForm.Actualizar)
                 {
                     sMensaje = String.Format("{0}{1}", "Actualización", sMensaje);
                 }
-                else if (StateForm == StateForm.COPY)
+                else if (StateForm == StateForm.Copiar)
                 {
                     sMensaje = string.Format("{0}{1}", "Copia", sMensaje);
                 }

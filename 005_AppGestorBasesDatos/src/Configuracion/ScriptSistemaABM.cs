@@ -53,7 +53,7 @@ namespace App_GestorBasesDatos.Configuracion
                 // _Cargando keeps those events from prompting for an application.
                 _Cargando = true;
 
-                _publicos.CargaComboDesdeEnum(ref cmbTiposScripts, Enumeraciones.CombosEnum.TipoScripts);
+                _publicos.CargaComboDesdeEnum(ref cmbTiposScripts, Enumeraciones.CombosEnum._TiposScripts);
                 cmbTiposScripts.SelectedIndex = -1;
 
                 _publicos.CargaComboAplicativos(cmbAplicativos);
@@ -137,7 +137,7 @@ namespace App_GestorBasesDatos.Configuracion
         }
         protected override void Agregar()
         {
-            using (ScriptSistemaDetalle fDetalle = new ScriptSistemaDetalle(new Script(), Enumeraciones.StateForm.Nuevo, string.Empty))
+            using (ScriptSistemaDetalle fDetalle = new ScriptSistemaDetalle(new Script(), Enumeraciones.StateForm.Insertar, string.Empty))
             {
                 fDetalle.ShowDialog();
                 if (fDetalle.DialogResult == DialogResult.OK) { RecuperaDatosGrillas(); } //Todo OK sale y refresca
@@ -145,7 +145,7 @@ namespace App_GestorBasesDatos.Configuracion
         }
         protected override void Editar()
         {
-            using (ScriptSistemaDetalle fDetalle = new ScriptSistemaDetalle(eGrilla.FilaSeleccionada<Script>(ref ugBaseABM), Enumeraciones.StateForm.Editar, txtBuscarScript.Text))
+            using (ScriptSistemaDetalle fDetalle = new ScriptSistemaDetalle(eGrilla.FilaSeleccionada<Script>(ref ugBaseABM), Enumeraciones.StateForm.Actualizar, txtBuscarScript.Text))
             {
                 fDetalle.ShowDialog();
                 if (fDetalle.DialogResult == DialogResult.OK) { RecuperaDatosGrillas(); } //Todo OK sale y refresca

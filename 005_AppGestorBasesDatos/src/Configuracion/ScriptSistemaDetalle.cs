@@ -95,7 +95,7 @@ namespace App_GestorBasesDatos.Configuracion
 
             _tituloMSG = "Mensajes de Scripts";
 
-            _publicos.CargaComboDesdeEnum(ref cmbTiposScripts, CombosEnum.TipoScript);
+            _publicos.CargaComboDesdeEnum(ref cmbTiposScripts, CombosEnum._TiposScripts);
 
             // No item is shown until binding sets the entity's value.
             cmbTiposScripts.SelectedIndex = -1;
@@ -108,13 +108,13 @@ namespace App_GestorBasesDatos.Configuracion
             // item from the entity's value.
             BindearControles();
 
-            if (StateForm == StateForm.Alta)
+            if (StateForm == StateForm.Insertar)
             {
                 LogosFormularios(4);
 
                 TituloFormulario("Ingreso de Nuevo Script.-");
             }
-            else if (StateForm == StateForm.Modificacion)
+            else if (StateForm == StateForm.Actualizar)
             {
                 LogosFormularios(7);
 
@@ -205,11 +205,11 @@ namespace App_GestorBasesDatos.Configuracion
 
                 string sMensaje = " de Scripts. Exitosa!!!";
 
-                if (StateForm == StateForm.Alta)
+                if (StateForm == StateForm.Insertar)
                 {
                     sMensaje = string.Format("{0}{1}", "Incorporación", sMensaje);
                 }
-                else if (StateForm == StateForm.Modificacion)
+                else if (StateForm == StateForm.Actualizar)
                 {
                     sMensaje = string.Format("{0}{1}", "Actualización", sMensaje);
                 }

@@ -43,7 +43,7 @@ namespace App_GestorBasesDatos.Configuracion
                     // _Cargando stays true while the combos are filled so
                     // cmbTiposScripts_SelectedIndexChanged ignores those programmatic changes.
                     _Cargando = true;
-                    _publicos.CargaComboDesdeEnum(ref cmbTiposScripts, CombosEnum.Versiados);
+                    _publicos.CargaComboDesdeEnum(ref cmbTiposScripts, CombosEnum._TiposScripts);
 
                     cmbTiposScripts.SelectedIndex = -1;
                     _publicos.CargaComboAplicativos(cmbAplicativos);
@@ -408,7 +408,7 @@ namespace App_GestorBasesDatos.Configuracion
                         else { cmbVersionDesde.Enabled = false; }
 
                         //cargo datos para versión haste
-                        if (Convert.ToInt32(cmbTiposScripts.SelectedValue) == (int)TipoScript.ScriptCierre || Convert.ToInt32(cmbTiposScripts.SelectedValue) == (int)TipoScript.ReversionScripCierre)
+                        if (Convert.ToInt32(cmbTiposScripts.SelectedValue) == (int)TipoScript.Sistema || Convert.ToInt32(cmbTiposScripts.SelectedValue) == (int)TipoScript.Internos)
                         {
                             // Binding cmbVersionHasta to the same list object as cmbVersionDesde
                             // makes both use one CurrencyManager from the form's BindingContext,

@@ -153,7 +153,7 @@ namespace App_GestorBasesDatos.Configuracion
 
         protected override void Agregar()
         {
-            using (UsuariosDetalle oDetalle = new UsuariosDetalle(new Usuario(), Enumeraciones.StateForm.Alta))
+            using (UsuariosDetalle oDetalle = new UsuariosDetalle(new Usuario(), Enumeraciones.StateForm.Insertar))
             {
                 oDetalle.ShowDialog();
                 // The list is reloaded only when the detail dialog closes with OK.
@@ -166,7 +166,7 @@ namespace App_GestorBasesDatos.Configuracion
 
         protected override void Editar()
         {
-            using (UsuariosDetalle oDetalle = new UsuariosDetalle(eGrilla.FilaSeleccionada<Usuario>(ref this.ugBaseABM), Enumeraciones.StateForm.Modificacion))
+            using (UsuariosDetalle oDetalle = new UsuariosDetalle(eGrilla.FilaSeleccionada<Usuario>(ref this.ugBaseABM), Enumeraciones.StateForm.Actualizar))
             {
                 oDetalle.ShowDialog();
                 if (oDetalle.DialogResult == DialogResult.OK)
@@ -182,7 +182,7 @@ namespace App_GestorBasesDatos.Configuracion
             Usuario eUsuario = eGrilla.FilaSeleccionada<Usuario>(ref this.ugBaseABM);
             eUsuario.IdUsuario = 0; // Para que lo inserte como nuevo.
 
-            using (UsuariosDetalle oDetalle = new UsuariosDetalle(eUsuario, Enumeraciones.StateForm.Copia))
+            using (UsuariosDetalle oDetalle = new UsuariosDetalle(eUsuario, Enumeraciones.StateForm.Copiar))
             {
                 oDetalle.ShowDialog();
                 if (oDetalle.DialogResult == DialogResult.OK)

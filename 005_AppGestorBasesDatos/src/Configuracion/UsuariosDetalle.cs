@@ -55,12 +55,12 @@ namespace App_GestorBasesDatos.Configuracion
             // already in the combo list.
             this.BindearControles();
 
-            if (this.StateForm == Entidades.Enumeraciones.StateForm.Agregar)
+            if (this.StateForm == Entidades.Enumeraciones.StateForm.Insertar)
             {
                 this.LogosFormularios(Icono.Agregar);
                 this.TituloFormulario("Ingreso de Nuevo Usuario.-");
             }
-            else if (this.StateForm == Entidades.Enumeraciones.StateForm.Modificar)
+            else if (this.StateForm == Entidades.Enumeraciones.StateForm.Actualizar)
             {
                 this.LogosFormularios(Icono.Modificar);
                 this.TituloFormulario("Modificación de Usuario.-");
@@ -69,7 +69,7 @@ namespace App_GestorBasesDatos.Configuracion
                 // The designer hides this button, so only Modificar can change the password.
                 this.btnCambiarClave.Visible = true;
             }
-            else if (this.StateForm == Entidades.Enumeraciones.StateForm.Copia)
+            else if (this.StateForm == Entidades.Enumeraciones.StateForm.Copiar)
             {
                 this.LogosFormularios(Icono.Duplicar);
                 this.TituloFormulario("Copia de Usuario Existente.-");
@@ -111,13 +111,13 @@ namespace App_GestorBasesDatos.Configuracion
                 // "Actualización de Usuario. Exitosa!!!".
                 string sMensaje = " de Usuario. Exitosa!!!";
 
-                if (this.StateForm == Entidades.Enumeraciones.StateForm.Agregar)
+                if (this.StateForm == Entidades.Enumeraciones.StateForm.Insertar)
                     sMensaje = string.Format("{0}{1}", "Incorporación", sMensaje);
 
-                else if (this.StateForm == Entidades.Enumeraciones.StateForm.Modificar)
+                else if (this.StateForm == Entidades.Enumeraciones.StateForm.Actualizar)
                     sMensaje = string.Format("{0}{1}", "Actualización", sMensaje);
 
-                else if (this.StateForm == Entidades.Enumeraciones.StateForm.Copia)
+                else if (this.StateForm == Entidades.Enumeraciones.StateForm.Copiar)
                     sMensaje = string.Format("{0}{1}", "Copia", sMensaje);
 
                 MessageBox.Show(sMensaje, this._tituloMSG, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);

@@ -46,9 +46,9 @@ namespace App_GestorBasesDatos.Operaciones
 
                         switch (frm._StateForm)
                         {
-                            case CapaEntidades.Enumeraciones.StateForm.Salir:
+                            case CapaEntidades.Enumeraciones.StateForm.Cancel:
                                 break;
-                            case CapaEntidades.Enumeraciones.StateForm.PasoDestino:
+                            case CapaEntidades.Enumeraciones.StateForm.Ok:
                                 break;
                         }
                     }

@@ -155,7 +155,7 @@ namespace App_GestorBasesDatos.Operaciones
 			// _Cargando keeps SelectedIndexChanged from acting while the combo is filled and
 			// cleared. Until the user picks an item, _ProcesoDB keeps its field value.
 			_Cargando = true;
-			_publicos.CargaComboDesdeEnum(ref cmbProcesosDB, CapaEntidades.Enumeraciones.CombosEnum.Procedimientos);
+			_publicos.CargaComboDesdeEnum(ref cmbProcesosDB, CapaEntidades.Enumeraciones.CombosEnum._ProcesosDB);
 			cmbProcesosDB.SelectedIndex = -1;
 			_Cargando = false;
 

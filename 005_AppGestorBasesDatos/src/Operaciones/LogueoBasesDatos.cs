@@ -79,7 +79,7 @@ namespace App_GestorBasesDatos.Operaciones
             cmbConexionesBases.SelectedIndex = -1;
 
             // Carga Combo Autenticacion .....
-            _publicos.CargaComboDesdeEnum(ref cmbAutenticacion, Enumeraciones.CombosEnum.CombosLogueos);
+            _publicos.CargaComboDesdeEnum(ref cmbAutenticacion, Enumeraciones.CombosEnum._Autenticacion);
 
             _Cargando = false;
         }
@@ -162,7 +162,7 @@ namespace App_GestorBasesDatos.Operaciones
                 _Cargando = false;
 
                 //Envía Conexion SQL Server...
-                if (eConexion.Autenticacion == (int)Enumeraciones.Autenticacion.SQLServer)
+                if (eConexion.Autenticacion == (int)Enumeraciones.Autenticacion.SqlServer)
                 {
                     // The authentication handler was muted by _Cargando above, so the credentials
                     // group is set here by hand: enabled for SQL Server logins, and disabled and
@@ -216,7 +216,7 @@ namespace App_GestorBasesDatos.Operaciones
 
         private void btnCancelarLogueo_Click(object sender, EventArgs e)
         {
-            _StateForm = Enumeraciones.StateForm.Cancelado;
+            _StateForm = Enumeraciones.StateForm.Cancel;
 
             this.Close();
         }
@@ -243,7 +243,7 @@ namespace App_GestorBasesDatos.Operaciones
                 _conexion.Usuario = uteUsuarioConexion.Text;
                 _conexion.Password = utePasswordConexion.Text;
 
-                // The form closes with ConexionForzada only when this timer ticks, after its 3000
+                // The form closes with Ok only when this timer ticks, after its 3000
                 // ms interval. The wait cursor and progress message stay up until then, because
                 // they are reset in the Tick handler rather than here.
                 tmrLogueoBaseDatos.Enabled = true;
@@ -262,7 +262,7 @@ namespace App_GestorBasesDatos.Operaciones
         {
             try
             {
-                _StateForm = Enumeraciones.StateForm.ConexionForzada;
+                _StateForm = Enumeraciones.StateForm.Ok;
 
                 this.Close();
             }
@@ -293,7 +293,7 @@ namespace App_GestorBasesDatos.Operaciones
             {
                 // SelectedValue holds the enum's numeric value as text, so it is compared with the
                 // SQL Server value converted to a string.
-                gpbAutenticacion.Enabled = (cmbAutenticacion.SelectedValue.ToString() == ((int)Enumeraciones.Autenticacion.SQLServer).ToString());
+                gpbAutenticacion.Enabled = (cmbAutenticacion.SelectedValue.ToString() == ((int)Enumeraciones.Autenticacion.SqlServer).ToString());
 
                 if (gpbAutenticacion.Enabled)
                 {
@@ -328,7 +328,7 @@ namespace App_GestorBasesDatos.Operaciones
 
             // Saving always builds a new Conexion with IdConexion 0 and passes it to the detail
             // dialog in Guardar state. The global list is reloaded after the dialog closes.
-            using (var frm = new Configuracion.ConexionesDetalle(_conexion, Enumeraciones.StateForm.Guardar))
+            using (var frm = new Configuracion.ConexionesDetalle(_conexion, Enumeraciones.StateForm.Copiar))
             {
                 frm.ShowDialog();
             }

@@ -137,7 +137,7 @@ namespace App_GestorBasesDatos.Operaciones
 
                         // The screen only closes when login fails. A logged-in state with a null
                         // connection leaves the screen open but unconnected.
-                        if (frmLogueo._StateForm == StateForm.Logueado)
+                        if (frmLogueo._StateForm == StateForm.Ok)
                         {
                             this.Visible = true;
                             this.Opacity = 1;
@@ -276,7 +276,7 @@ namespace App_GestorBasesDatos.Operaciones
             CargaGrillaScripts(ugSistema, CapaEntidades.Enumeraciones.TipoScript.Sistema);
             ActualizaBarraScripts(this.ugSistema, this.usbSistema, 2);
 
-            CargaGrillaScripts(ugInternos, CapaEntidades.Enumeraciones.TipoScript.Interno);
+            CargaGrillaScripts(ugInternos, CapaEntidades.Enumeraciones.TipoScript.Internos);
             ActualizaBarraScripts(this.ugInternos, this.usbInternos, 2);
         }
 
@@ -318,7 +318,7 @@ namespace App_GestorBasesDatos.Operaciones
             if (Entidades.uLogueado.IdPerfil == (int)Perfiles.sPerfiles.Administrador || Entidades.uLogueado.IdPerfil == (int)Perfiles.sPerfiles.Super)
             {
                 var _entidad = eGrilla.FilaSeleccionada<Script>(ref ugGrilla);
-                using (App_GestorBasesDatos.Configuracion.ScriptSistemaDetalle frm = new Configuracion.ScriptSistemaDetalle(_entidad, StateForm.Ver, ""))
+                using (App_GestorBasesDatos.Configuracion.ScriptSistemaDetalle frm = new Configuracion.ScriptSistemaDetalle(_entidad, StateForm.Consultar, ""))
                 {
                     frm.ShowDialog();
 
@@ -429,10 +429,10 @@ namespace App_GestorBasesDatos.Operaciones
             ((Control)this.usbExternos).Tag = false;
             this.usbExternos.Panels[0].Enabled = false;
 
-            // Called with NotDefined, so these grids are presumably bound to an empty list. It
+            // Called with Ninguno, so these grids are presumably bound to an empty list. It
             // also needs a selected application, even though the combo was just cleared above.
-            CargaGrillaScripts(this.ugVersionados, CapaEntidades.Enumeraciones.TipoScript.NotDefined);
-            CargaGrillaScripts(this.ugExternos, CapaEntidades.Enumeraciones.TipoScript.NotDefined);
+            CargaGrillaScripts(this.ugVersionados, CapaEntidades.Enumeraciones.TipoScript.Ninguno);
+            CargaGrillaScripts(this.ugExternos, CapaEntidades.Enumeraciones.TipoScript.Ninguno);
 
         }
 
