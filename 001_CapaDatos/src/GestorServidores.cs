@@ -33,7 +33,7 @@ namespace CapaDatos
             StringBuilder myString = new StringBuilder();
             // The USE only lasts for the EXEC batch that _ConsultaSQL builds, so the caller's
             // connection database is not changed.
-            myString.AppendFormat("USE [master] ");
+            myString.Append("USE [master] ");
             myString.AppendLine(" SELECT database_id, name, compatibility_level FROM sys.databases");
             myString.AppendLine("	WHERE is_broker_enabled = 0 AND name NOT IN (''master'', ''model'') ");
             myString.AppendLine("	ORDER BY name ASC ");
@@ -235,7 +235,7 @@ namespace CapaDatos
                 // These statements go through _EjecutaSQLCmd without the EXEC wrapper, so the
                 // builders below double quotes only once.
                 this._EjecutaSQLCmd(cnxDB, myString, out Mensaje);
-                return string.IsNullOrEmpty(Mensaje) ? true : false;
+                return string.IsNullOrEmpty(Mensaje);
             }
             catch (Exception ex)
             {
