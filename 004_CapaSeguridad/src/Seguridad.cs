@@ -44,7 +44,7 @@ namespace CapaSeguridad
 
             using (MD5 md5 = new MD5CryptoServiceProvider())
                 alg.Key = md5.ComputeHash(Encoding.Unicode.GetBytes(clave));
-            alg.IV = new byte[(alg.BlockSize / 8)];
+            alg.IV = new byte[alg.BlockSize / 8];
             return alg;
         }
     }
