@@ -125,12 +125,11 @@ namespace CapaNegocios
 
         private void CargaGrupoAutenticacion(string Categoria, List<CapaEntidades.DatosBase> DatosBaseList, CapaEntidades.Conexion _eConexion)
         {
-            DatosBaseList.Add(this.CargaLineaDatos(Categoria, "Método", _eConexion.Autenticacion == 0 ? "Windows" : "SQL Server"));
-            DatosBaseList.Add(this.CargaLineaDatos(Categoria, "Usuario", _eConexion.Autenticacion == 0 ? System.Security.Principal.WindowsIdentity.GetCurrent().Name : _eConexion.Usuario));
+            DatosBaseList.Add(this.CargaLineaDatos(Categoria, "Método", _eConexion.Autenticacion == (int)CapaEntidades.Enumeraciones.Autenticacion.Windows ? "Windows" : "SQL Server"));
+            DatosBaseList.Add(this.CargaLineaDatos(Categoria, "Usuario", _eConexion.Autenticacion == (int)CapaEntidades.Enumeraciones.Autenticacion.Windows ? System.Security.Principal.WindowsIdentity.GetCurrent().Name : _eConexion.Usuario));
         }
         private void CargaGrupoProducto(string Categoria, List<CapaEntidades.DatosBase> DatosBaseList)
         {
-            CapaEntidades.DatosBase eDatos = new CapaEntidades.DatosBase();
             DataTable dtDatos = new DataTable();
             string Mensaje = string.Empty;
 
@@ -142,7 +141,7 @@ namespace CapaNegocios
                 DatosBaseList.Add(this.CargaLineaDatos(Categoria, "Version SQL", dtDatos.Rows[0]["VersionSQL"].ToString()));
 
                 string[] Aux = dtDatos.Rows[0]["VersionProducto"].ToString().Split('(');
-                DatosBaseList.Add(this.CargaLineaDatos(Categoria, "Version Prod", Aux[0].ToString()));
+                DatosBaseList.Add(this.CargaLineaDatos(Categoria, "Version Prod", Aux[0]));
             }
         }
         private void CargaGrupoEstructura(string Categoria, List<CapaEntidades.DatosBase> DatosBaseList, string nombreDB)
@@ -165,15 +164,14 @@ namespace CapaNegocios
             dtDatos = objDatos.ObtieneCantidadTablasVistas(cnxDB, nombreDB, ref Mensaje);
             if (string.IsNullOrEmpty(Mensaje))
             {
-                DatosBaseList.Add(this.CargaLineaDatos(Categoria, "Cant. Tablas", dtDatos.Rows.Count > 0 ? dtDatos.Rows[0]["Cantidad"].ToString() : 0.ToString()));
+                DatosBaseList.Add(this.CargaLineaDatos(Categoria, "Cant. Tablas", dtDatos.Rows.Count > 0 ? dtDatos.Rows[0]["Cantidad"].ToString() : "0"));
 
                 if (dtDatos.Rows.Count == 2)
-                    DatosBaseList.Add(this.CargaLineaDatos(Categoria, "Cant. Vistas", dtDatos.Rows.Count == 2 ? dtDatos.Rows[1]["Cantidad"].ToString() : 0.ToString()));
+                    DatosBaseList.Add(this.CargaLineaDatos(Categoria, "Cant. Vistas", dtDatos.Rows[1]["Cantidad"].ToString()));
             }
         }
         private void CargaGrupoSinergia(string Categoria, List<CapaEntidades.DatosBase> DatosBaseList, string nombreDB)
         {
-            CapaEntidades.DatosBase eDatos = new CapaEntidades.DatosBase();
             DataTable dtDatos = new DataTable();
 
             string Mensaje = string.Empty;
@@ -221,7 +219,6 @@ namespace CapaNegocios
         }
         private void CargaModulosSinergia(string Categoria, List<CapaEntidades.Modulo> DatosBaseList, string nombreDB)
         {
-            CapaEntidades.DatosBase eDatos = new CapaEntidades.DatosBase();
             DataTable dtDatos = new DataTable();
 
             string Mensaje = string.Empty;
@@ -291,13 +288,11 @@ namespace CapaNegocios
 
         public bool ProcesamientoBasesDatos(string nombreDB, CapaEntidades.Enumeraciones.Procedimientos proceso, string pathFile, bool borraBase)
         {
-            bool res;
             try
             {
-                res = false;
                 string Mensaje = string.Empty;
 
-                res = objDatos.ProcesamientoBasesDatos(cnxDB, nombreDB, proceso, pathFile, borraBase, ref Mensaje);
+                bool res = objDatos.ProcesamientoBasesDatos(cnxDB, nombreDB, proceso, pathFile, borraBase, ref Mensaje);
                 if (!string.IsNullOrEmpty(Mensaje))
                     System.Windows.Forms.MessageBox.Show(Mensaje, "Error de Procesos.", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
 
@@ -310,11 +305,11 @@ namespace CapaNegocios
             return false;
         }
 
-        private string GetCompatibilityLevel(string compatibi)
+        private string GetCompatibilityLevel(string compatibilidad)
         {
             string Level = string.Empty;
 
-            switch (int.Parse(compatibi))
+            switch (int.Parse(compatibilidad))
             {
                 case 100:
                     Level = "SQL 2008";

@@ -77,15 +77,12 @@ namespace CapaNegocios
 
         public void CargaComboConexionesUsuario(ComboBox cmbExterno)
         {
-            Conexiones eConexiones = new Conexiones();
-            string Mensaje = string.Empty;
-
             if (bool.TryParse(GetParametros("CONEXIONESPRIVADAS"), out bool privadas) && privadas)
             {
                 if (GetParametros("SELECTORCONEXIONES") == "SERVIDOR")
-                    cmbExterno.DataSource = Entidades.uConexiones.Where(x => x.TipoConexion == 1 && x.Servidor.Contains(Environment.MachineName)).ToList();
+                    cmbExterno.DataSource = Entidades.uConexiones.Where(x => x.TipoConexion == (int)TipoConexion.Privada && x.Servidor.Contains(Environment.MachineName)).ToList();
                 else
-                    cmbExterno.DataSource = Entidades.uConexiones.Where(x => x.TipoConexion == 1).ToList();
+                    cmbExterno.DataSource = Entidades.uConexiones.Where(x => x.TipoConexion == (int)TipoConexion.Privada).ToList();
             }
             else
             {
@@ -115,7 +112,6 @@ namespace CapaNegocios
 
         public void CargaComboPerfiles(ComboBox cmbExterno)
         {
-            string Mensaje = string.Empty;
             cmbExterno.DataSource = Entidades.uPerfiles.Where(e => e.Activo).ToList();
             cmbExterno.DisplayMember = "Descripcion";
             cmbExterno.ValueMember = "IdPerfil";
@@ -125,7 +121,6 @@ namespace CapaNegocios
 
         public void CargaComboAplicativos(ComboBox cmbExterno)
         {
-            string Mensaje = string.Empty;
             cmbExterno.DataSource = Entidades.uAplicativos.Where(e => e.Activo).ToList();
             cmbExterno.DisplayMember = "DescripcionSist";
             cmbExterno.ValueMember = "IdAplicativo";
@@ -138,7 +133,7 @@ namespace CapaNegocios
             Mensaje = string.Empty;
             string cnxDB = string.Empty;
 
-            if (eConexion.Autenticacion == 0)
+            if (eConexion.Autenticacion == (int)Autenticacion.Windows)
                 cnxDB = string.Format(@"Data Source={0};Integrated Security=True;Connect Timeout=120;; trustServerCertificate=true;", eConexion.Servidor);
             else
                 cnxDB = string.Format(@"server={0}; User Id={2}; Password={3}; Connect Timeout=120; trustServerCertificate=true;", eConexion.Servidor, "master", eConexion.Usuario, eConexion.Password);
@@ -148,7 +143,7 @@ namespace CapaNegocios
         public string GetConectionString(Conexion eConexion)
         {
             string cnxDB = string.Empty;
-            if (eConexion.Autenticacion == 0)
+            if (eConexion.Autenticacion == (int)Autenticacion.Windows)
                 cnxDB = string.Format("server={0};Integrated Security=True; Connect Timeout=120; trustServerCertificate=true;", eConexion.Servidor);
             else
                 cnxDB = string.Format("server={0}; User Id={2}; Password={3}; Connect Timeout=120; trustServerCertificate=true;", eConexion.Servidor, "master", eConexion.Usuario, eConexion.Password);
@@ -165,7 +160,7 @@ namespace CapaNegocios
         public string GetParametros(string _parametro)
         {
             string Resultado = string.Empty;
-            Parametro _Param = new Parametro();
+            Parametro _Param;
 
             try
             {
@@ -431,7 +426,7 @@ namespace CapaNegocios
                 Entidades.uMensajes.Descripcion = ex.Message;
             }
 
-            return string.IsNullOrEmpty(_respuesta) ? false : true;
+            return !string.IsNullOrEmpty(_respuesta);
         }
         #endregion
     }

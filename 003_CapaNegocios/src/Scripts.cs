@@ -240,16 +240,13 @@ namespace CapaNegocios
         /// </summary>
         public async System.Threading.Tasks.Task<bool> ExisteAplicativoScript(int idAplicativo)
         {
-            bool respuesta = false;
             HttpClient cliente = new HttpClient();
 
             var request = new HttpRequestMessage(HttpMethod.Get, $"{_controlador}ExisteAplicativoScript?Aplicativo={idAplicativo}");
             request.Headers.Add("Authorization", "Bearer " + Entidades._token);
 
             HttpResponseMessage response = await cliente.SendAsync(request);
-            respuesta = response.IsSuccessStatusCode;
-
-            return respuesta;
+            return response.IsSuccessStatusCode;
         }
 
         #region Metodos Privados

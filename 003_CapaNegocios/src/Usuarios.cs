@@ -238,16 +238,13 @@ namespace CapaNegocios
         /// </summary>
         public async System.Threading.Tasks.Task<bool> ExistePerfilUsuario(int idPerfil)
         {
-            bool respuesta = false;
             HttpClient cliente = new HttpClient();
 
             var request = new HttpRequestMessage(HttpMethod.Get, $"{_controlador}ExistePerfilUsuario?Perfil={idPerfil}");
             request.Headers.Add("Authorization", "Bearer " + Entidades._token);
 
             HttpResponseMessage response = await cliente.SendAsync(request);
-            respuesta = response.IsSuccessStatusCode;
-
-            return respuesta;
+            return response.IsSuccessStatusCode;
         }
 
         /// <summary>
