@@ -44,7 +44,6 @@ namespace App_GestorBasesDatos
             this.InitializeComponent();
         }
 
-        protected override void OnLoad(EventArgs e) => base.OnLoad(e);
 
         public void TituloFormulario(string mTitulo)
         {

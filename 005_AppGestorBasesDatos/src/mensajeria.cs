@@ -9,7 +9,6 @@ namespace App_GestorBasesDatos
     {
         public mensajeria() => InitializeComponent();
 
-        protected override void OnLoad(EventArgs e) => base.OnLoad(e);
 
         private async void tmrProcesoCarga_Tick(object sender, EventArgs e)
         {

@@ -31,18 +31,18 @@ namespace App_GestorBasesDatos.Configuracion
 
             if (StateForm == CapaEntidades.Enumeraciones.StateForm.Insertar)
             {
-                LogosFormularios(4);
+                LogosFormularios(Icono.Agregar);
                 TituloFormulario("Ingreso de Nuevo Aplicativo.-");
             }
             else if (StateForm == CapaEntidades.Enumeraciones.StateForm.Actualizar)
             {
-                LogosFormularios(7);
+                LogosFormularios(Icono.Modificar);
                 TituloFormulario("Modificación de Aplicativo.-");
                 uteCodigoAplicativo.Enabled = false; // No se debe poder modificar Código
             }
             else if (StateForm == CapaEntidades.Enumeraciones.StateForm.Copiar)
             {
-                LogosFormularios(6);
+                LogosFormularios(Icono.Duplicar);
                 TituloFormulario("Copia de Perfil Aplicativo.-");
                 // Runs after binding, so the cleared code is also written back to the entity, and
                 // the copy must be given a new code.

@@ -35,7 +35,7 @@ namespace App_GestorBasesDatos.Configuracion
                 //Variables estandar para todos los formularios ABM
                 _tituloMSG = "Mensajes de Conexiones";
                 TituloFormulario("ABM de Conexiones del Sistema.-");
-                LogosFormularios(2);
+                LogosFormularios((int)Enumeraciones.Formularios._Conexiones);
                 FiltroFormulario(false);
                 // On load, the grid binds whatever Entidades.uConexiones already holds; nothing is
                 // fetched from the server here.
@@ -100,7 +100,7 @@ namespace App_GestorBasesDatos.Configuracion
             Cursor = Cursors.WaitCursor;
             try
             {
-                VisualizaPanelSistema(0, true);
+                VisualizaPanelSistema(eSBPanels.CARGANDODATOS, true);
 
                 CapaNegocios.Conexiones _rConexiones = new CapaNegocios.Conexiones();
 
@@ -116,7 +116,7 @@ namespace App_GestorBasesDatos.Configuracion
             }
             finally
             {
-                VisualizaPanelSistema(0, false);
+                VisualizaPanelSistema(eSBPanels.CARGANDODATOS, false);
                 Cursor = Cursors.Default;
             }
         }
@@ -216,10 +216,10 @@ namespace App_GestorBasesDatos.Configuracion
         {
             Conexion eConexion = eGrilla.FilaSeleccionada<Conexion>(ref ugBaseABM);
 
-            // Only a connection with TipoConexion 0 that is owned by another user is blocked here;
+            // Only a public connection that is owned by another user is blocked here;
             // a user's own connection of that type, or any other type, goes on to the
             // confirmation.
-            if (eConexion.TipoConexion == 0 && eConexion.IdUsuario != Entidades.uLogueado.IdUsuario)
+            if (eConexion.TipoConexion == (int)TipoConexion.Publica && eConexion.IdUsuario != Entidades.uLogueado.IdUsuario)
             {
                 MessageBox.Show("No se puede eliminar una Conexión Publica no Propia.", _tituloMSG, MessageBoxButtons.OK,
                     MessageBoxIcon.Warning);

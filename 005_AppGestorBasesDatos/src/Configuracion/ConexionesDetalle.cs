@@ -53,13 +53,13 @@ namespace App_GestorBasesDatos.Configuracion
             if ( StateForm == StateForm.Insertar )
             {
                 //--botones de encabezado visibles al hacer un nuevo registro
-                LogosFormularios( 4 );
+                LogosFormularios(Icono.Agregar);
                 TituloFormulario( "Ingreso de Nueva Conexión.-" );
 
             }
             else if ( StateForm == StateForm.Actualizar )
             {
-                LogosFormularios( 7 );
+                LogosFormularios(Icono.Modificar);
                 TituloFormulario( "Modificación de Conexión.-" );
                 // Set after _Cargando is cleared, so SelectedIndexChanged can run and enable or
                 // clear the credential fields for the stored method.
@@ -68,7 +68,7 @@ namespace App_GestorBasesDatos.Configuracion
             }
             else if ( StateForm == StateForm.Copiar )
             {
-                LogosFormularios( 6 );
+                LogosFormularios(Icono.Duplicar);
                 TituloFormulario( "Copia de Conexión Existente.-" );
                 // The copy starts with an empty description, which the binding writes to the
                 // entity.

@@ -19,7 +19,7 @@ namespace App_GestorBasesDatos.Configuracion
             try
             {
                 this.TituloFormulario("Datos del Usuario Logueado.-");
-                this.LogosFormularios(7);
+                this.LogosFormularios((int)Enumeraciones.Formularios._User);
                 CargaDatosUsuario();
             }
             catch (Exception ex)

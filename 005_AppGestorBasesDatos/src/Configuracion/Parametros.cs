@@ -25,7 +25,7 @@ namespace App_GestorBasesDatos.Configuracion
             try
             {
                 TituloFormulario("ABM de Parametros del Sistema.-");
-                LogosFormularios(3);
+                LogosFormularios((int)Enumeraciones.Formularios._Parametros);
                 // While _Cargando is true, the two combo checkbox handlers do nothing. It is
                 // cleared before CargaParametros so that ticking those boxes there still enables
                 // their combos.

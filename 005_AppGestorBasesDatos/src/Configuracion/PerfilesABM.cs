@@ -30,7 +30,7 @@ namespace App_GestorBasesDatos.Configuracion
             {
                 _tituloMSG = "Mensajes de Perfiles";
                 this.TituloFormulario("ABM de Perfiles del Sistema.-");
-                this.LogosFormularios(4);
+                this.LogosFormularios((int)Enumeraciones.Formularios._Perfiles);
                 this.FiltroFormulario(false);
                 this.CargarDatosGrilla();
             }

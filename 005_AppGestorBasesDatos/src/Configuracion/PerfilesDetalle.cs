@@ -41,17 +41,17 @@ namespace App_GestorBasesDatos.Configuracion
             this.BindearControles();   // Aca se Vincula la Entidad con los Controles que tendra informacion.            
             if (StateForm == StateForm.Insertar)
             {
-                this.LogosFormularios(4);
+                this.LogosFormularios(Icono.Agregar);
                 this.TituloFormulario("Ingreso de Nuevo Perfil.-");
             } else if (StateForm == StateForm.Actualizar)
             {
-                this.LogosFormularios(7);
+                this.LogosFormularios(Icono.Modificar);
                 this.TituloFormulario("Modificación de Perfil.-");
                 // The Codigo field cannot be changed when modifying an existing profile.
                 this.uteCodigoPerfil.Enabled = false;
             } else if (StateForm == StateForm.Copiar)
             {
-                this.LogosFormularios(6);
+                this.LogosFormularios(Icono.Duplicar);
                 this.TituloFormulario("Copia de Perfil Existente.-");
                 this.uteCodigoPerfil.Text = string.Empty;
             }

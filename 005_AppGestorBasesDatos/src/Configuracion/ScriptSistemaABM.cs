@@ -72,7 +72,7 @@ namespace App_GestorBasesDatos.Configuracion
             }
         }
         /// <summary>
-        /// Hides every column, then shows only the listed ones. InvIndice is passed by ref across
+        /// Hides every column, then shows only the listed ones. ColVisible is passed by ref across
         /// the calls, so their order is the order of the calls.
         /// </summary>
         private void FormatearGrilla()
@@ -80,13 +80,13 @@ namespace App_GestorBasesDatos.Configuracion
             //Ocultamos todas las columnas
             eGrilla.OcultaTodasLasColumnas(ugBaseABM.DisplayLayout.Bands[0]);
             //Formateamos columnas
-            int InvIndice = 1;
-            eGrilla.FormateaGrilla(ugBaseABM.DisplayLayout, 0, "DescripcionSist", "Aplicativo", ref InvIndice, 90, false, HAlign.Left, "", "", Activation.NoEdit, " ", Infragistics.Win.UltraWinGrid.ColumnStyle.Default); //NoEdit
-            eGrilla.FormateaGrilla(ugBaseABM.DisplayLayout, 0, "Version", "Versión", ref InvIndice, 100, false, HAlign.Center, "", "", Activation.NoEdit, " ", Infragistics.Win.UltraWinGrid.ColumnStyle.Default); //NoEdit
-            eGrilla.FormateaGrilla(ugBaseABM.DisplayLayout, 0, "Descripcion", "Descripcion", ref InvIndice, 440, false, HAlign.Left, "", "", Activation.NoEdit, " ", Infragistics.Win.UltraWinGrid.ColumnStyle.Default); //NoEdit
-            eGrilla.FormateaGrilla(ugBaseABM.DisplayLayout, 0, "Fecha", "Fecha", ref InvIndice, 100, false, HAlign.Center, "", "", Activation.NoEdit, " ", Infragistics.Win.UltraWinGrid.ColumnStyle.Default); //NoEdit
-            eGrilla.FormateaGrilla(ugBaseABM.DisplayLayout, 0, "DescripcionTipo", "Tipo", ref InvIndice, 120, false, HAlign.Center, "", "", Activation.NoEdit, " ", Infragistics.Win.UltraWinGrid.ColumnStyle.Default); //NoEdit
-            eGrilla.FormateaGrilla(ugBaseABM.DisplayLayout, 0, "PreMarcado", "Marcado", ref InvIndice, 80, false, HAlign.Default, "", "", Activation.NoEdit, " ", Infragistics.Win.UltraWinGrid.ColumnStyle.Default); //NoEdit  
+            int ColVisible = 1;
+            eGrilla.FormateaGrilla(ugBaseABM.DisplayLayout, 0, "DescripcionSist", "Aplicativo", ref ColVisible, 90, false, HAlign.Left, "", "", Activation.NoEdit, " ", Infragistics.Win.UltraWinGrid.ColumnStyle.Default); //NoEdit
+            eGrilla.FormateaGrilla(ugBaseABM.DisplayLayout, 0, "Version", "Versión", ref ColVisible, 100, false, HAlign.Center, "", "", Activation.NoEdit, " ", Infragistics.Win.UltraWinGrid.ColumnStyle.Default); //NoEdit
+            eGrilla.FormateaGrilla(ugBaseABM.DisplayLayout, 0, "Descripcion", "Descripcion", ref ColVisible, 440, false, HAlign.Left, "", "", Activation.NoEdit, " ", Infragistics.Win.UltraWinGrid.ColumnStyle.Default); //NoEdit
+            eGrilla.FormateaGrilla(ugBaseABM.DisplayLayout, 0, "Fecha", "Fecha", ref ColVisible, 100, false, HAlign.Center, "", "", Activation.NoEdit, " ", Infragistics.Win.UltraWinGrid.ColumnStyle.Default); //NoEdit
+            eGrilla.FormateaGrilla(ugBaseABM.DisplayLayout, 0, "DescripcionTipo", "Tipo", ref ColVisible, 120, false, HAlign.Center, "", "", Activation.NoEdit, " ", Infragistics.Win.UltraWinGrid.ColumnStyle.Default); //NoEdit
+            eGrilla.FormateaGrilla(ugBaseABM.DisplayLayout, 0, "PreMarcado", "Marcado", ref ColVisible, 80, false, HAlign.Default, "", "", Activation.NoEdit, " ", Infragistics.Win.UltraWinGrid.ColumnStyle.Default); //NoEdit  
             // Counts the grid rows, so it must run after the DataSource is set.
             CargaBarraSistema(3, eGrilla.CantidadRegistrosParaStatusbar(this.ugBaseABM));
 
@@ -104,7 +104,7 @@ namespace App_GestorBasesDatos.Configuracion
                 VisualizaPanelSistema();
                 CapaEntidades.Entidades.uScripts = await new CapaNegocios.Scripts().GetAll();
 
-                VisualizaPanelSistema(0, false);
+                VisualizaPanelSistema(eSBPanels.CARGANDODATOS, false);
                 // Re-runs the current filter against the reloaded list, so the grid keeps the
                 // user's filters after an add, edit, copy or delete.
                 btnConsultarScripts.PerformClick();
@@ -375,7 +375,7 @@ namespace App_GestorBasesDatos.Configuracion
                         else { cmbVersionHasta.Enabled = false; }
 
                         uceVersiones.Enabled = true;
-                        VisualizaPanelSistema(0, false);
+                        VisualizaPanelSistema(eSBPanels.CARGANDODATOS, false);
                     }
                 }
                 else

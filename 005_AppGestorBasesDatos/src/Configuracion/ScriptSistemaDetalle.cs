@@ -38,7 +38,7 @@ namespace App_GestorBasesDatos.Configuracion
 
         private UltraLabel ulbDescripcion;
 
-        private UltraPanel utpBodyScrypt;
+        private UltraPanel utpBodyScript;
 
         private UltraPanel utpTituloScripts;
 
@@ -110,13 +110,13 @@ namespace App_GestorBasesDatos.Configuracion
 
             if (StateForm == StateForm.Insertar)
             {
-                LogosFormularios(4);
+                LogosFormularios(Icono.Agregar);
 
                 TituloFormulario("Ingreso de Nuevo Script.-");
             }
             else if (StateForm == StateForm.Actualizar)
             {
-                LogosFormularios(7);
+                LogosFormularios(Icono.Modificar);
 
                 TituloFormulario("Modificación de Script.-");
 
@@ -135,7 +135,7 @@ namespace App_GestorBasesDatos.Configuracion
             }
             else if (StateForm == StateForm.Copiar)
             {
-                LogosFormularios(6);
+                LogosFormularios(Icono.Duplicar);
 
                 TituloFormulario("Copia de Script Existente.-");
             }
@@ -472,7 +472,7 @@ namespace App_GestorBasesDatos.Configuracion
             this.uteDescripcion = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
             this.ulbDescripcion = new Infragistics.Win.Misc.UltraLabel();
             this.uteVersion = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
-            this.utpBodyScrypt = new Infragistics.Win.Misc.UltraPanel();
+            this.utpBodyScript = new Infragistics.Win.Misc.UltraPanel();
             this.uteScriptVersion = new System.Windows.Forms.RichTextBox();
             this.utpTituloScripts = new Infragistics.Win.Misc.UltraPanel();
             this.btnBorrar = new System.Windows.Forms.Button();
@@ -492,8 +492,8 @@ namespace App_GestorBasesDatos.Configuracion
             ((System.ComponentModel.ISupportInitialize)(this.ucePreMarcado)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.uteDescripcion)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.uteVersion)).BeginInit();
-            this.utpBodyScrypt.ClientArea.SuspendLayout();
-            this.utpBodyScrypt.SuspendLayout();
+            this.utpBodyScript.ClientArea.SuspendLayout();
+            this.utpBodyScript.SuspendLayout();
             this.utpTituloScripts.ClientArea.SuspendLayout();
             this.utpTituloScripts.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.uteBuscador)).BeginInit();
@@ -505,7 +505,7 @@ namespace App_GestorBasesDatos.Configuracion
             // 
             // ugbBaseDeta
             // 
-            this.ugbBaseDeta.Controls.Add(this.utpBodyScrypt);
+            this.ugbBaseDeta.Controls.Add(this.utpBodyScript);
             this.ugbBaseDeta.Controls.Add(this.ugbDatosPrincipales);
             this.ugbBaseDeta.Size = new System.Drawing.Size(1151, 626);
             this.ugbBaseDeta.TabIndex = 0;
@@ -673,23 +673,23 @@ namespace App_GestorBasesDatos.Configuracion
             this.uteVersion.TabIndex = 3;
             this.uteVersion.EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(this.uteVersion_EditorButtonClick);
             // 
-            // utpBodyScrypt
+            // utpBodyScript
             // 
-            this.utpBodyScrypt.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            this.utpBodyScript.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             appearance14.BackColor = System.Drawing.Color.White;
-            this.utpBodyScrypt.Appearance = appearance14;
+            this.utpBodyScript.Appearance = appearance14;
             // 
-            // utpBodyScrypt.ClientArea
+            // utpBodyScript.ClientArea
             // 
-            this.utpBodyScrypt.ClientArea.Controls.Add(this.uteScriptVersion);
-            this.utpBodyScrypt.ClientArea.Controls.Add(this.utpTituloScripts);
-            this.utpBodyScrypt.ForeColor = System.Drawing.SystemColors.ButtonHighlight;
-            this.utpBodyScrypt.Location = new System.Drawing.Point(9, 102);
-            this.utpBodyScrypt.Name = "utpBodyScrypt";
-            this.utpBodyScrypt.Size = new System.Drawing.Size(1130, 514);
-            this.utpBodyScrypt.TabIndex = 1;
+            this.utpBodyScript.ClientArea.Controls.Add(this.uteScriptVersion);
+            this.utpBodyScript.ClientArea.Controls.Add(this.utpTituloScripts);
+            this.utpBodyScript.ForeColor = System.Drawing.SystemColors.ButtonHighlight;
+            this.utpBodyScript.Location = new System.Drawing.Point(9, 102);
+            this.utpBodyScript.Name = "utpBodyScript";
+            this.utpBodyScript.Size = new System.Drawing.Size(1130, 514);
+            this.utpBodyScript.TabIndex = 1;
             // 
             // uteScriptVersion
             // 
@@ -830,8 +830,8 @@ namespace App_GestorBasesDatos.Configuracion
             ((System.ComponentModel.ISupportInitialize)(this.ucePreMarcado)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.uteDescripcion)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.uteVersion)).EndInit();
-            this.utpBodyScrypt.ClientArea.ResumeLayout(false);
-            this.utpBodyScrypt.ResumeLayout(false);
+            this.utpBodyScript.ClientArea.ResumeLayout(false);
+            this.utpBodyScript.ResumeLayout(false);
             this.utpTituloScripts.ClientArea.ResumeLayout(false);
             this.utpTituloScripts.ClientArea.PerformLayout();
             this.utpTituloScripts.ResumeLayout(false);

@@ -37,7 +37,7 @@ namespace App_GestorBasesDatos.Configuracion
             try
             {
                 TituloFormulario("Proceso de Descarga de Archivos.- ");
-                LogosFormularios(11);
+                LogosFormularios((int)Enumeraciones.Formularios._Exportar);
                 try
                 {
                     // _Cargando stays true while the combos are filled so

@@ -38,7 +38,7 @@ namespace App_GestorBasesDatos.Configuracion
             {
                 this._tituloMSG = "Mensajes de Usuarios";
                 this.TituloFormulario("ABM de Usuarios del Sistema.-");
-                this.LogosFormularios(1);
+                this.LogosFormularios((int)Enumeraciones.Formularios._Users);
                 this.FiltroFormulario(false);
                 // No fetch happens on load; the grid shows whatever Entidades.uUsuarios already
                 // holds until the list is refreshed.
@@ -122,7 +122,7 @@ namespace App_GestorBasesDatos.Configuracion
             this.Cursor = Cursors.WaitCursor;
             try
             {            
-                this.VisualizaPanelSistema(0, true);
+                this.VisualizaPanelSistema(eSBPanels.CARGANDODATOS, true);
                 
                 // The shared list must be replaced before CargarDatosGrilla runs, because that
                 // method binds whatever Entidades.uUsuarios holds at that moment.
@@ -137,7 +137,7 @@ namespace App_GestorBasesDatos.Configuracion
             }
             finally
             {
-                this.VisualizaPanelSistema(0, false);
+                this.VisualizaPanelSistema(eSBPanels.CARGANDODATOS, false);
                 this.Cursor = Cursors.Default;
             }         
         }     

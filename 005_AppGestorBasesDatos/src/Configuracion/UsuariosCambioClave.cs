@@ -5,7 +5,7 @@ using Infragistics.Win.UltraWinEditors;
 using System;
 using System.Configuration;
 using System.Windows.Forms;
-using CSeguridad = CapaSeguridad.Seguridad;
+using CapaSeguridad;
 namespace App_GestorBasesDatos.Configuracion
 {
     public partial class UsuariosCambioClave : BaseDeta
@@ -44,7 +44,7 @@ namespace App_GestorBasesDatos.Configuracion
             // Set before any message, since every MessageBox here uses this title.
             _tituloMSG = "Mensajes de Cambio de Clave";
             CargaDatosUsuario();
-            LogosFormularios(8);
+            LogosFormularios((int)Enumeraciones.Formularios._Clave);
             TituloFormulario("Cambio de Clave de Usuario.-");
             // Runs last so focus lands on the current-password field.
             LimpiaCamposCarga();
@@ -120,7 +120,7 @@ namespace App_GestorBasesDatos.Configuracion
             // The initial password comes from the "claveIni" app setting and is decrypted before
             // saving. FechaClave is cleared, so a reset stores no change date, while a normal
             // change stamps the current time.
-            _eUsuario.Clave = (new CSeguridad()).DesencriptarCadena(ConfigurationManager.AppSettings["claveIni"]);
+            _eUsuario.Clave = new Seguridad().DesencriptarCadena(ConfigurationManager.AppSettings["claveIni"]);
             _eUsuario.FechaClave = null;
             if (await _rUsuarios.ActualizarClave(_eUsuario))
             {                

@@ -24,7 +24,7 @@ namespace App_GestorBasesDatos.Operaciones
             try
             {
                 this.TituloFormulario("Analizador de Bases de Datos.- ");
-                LogosFormularios(4);
+                LogosFormularios((int)Enumeraciones.Formularios._Analizer);
 
                 try
                 {

@@ -38,7 +38,7 @@ namespace App_GestorBasesDatos.Operaciones
                 // The form stays hidden and fully transparent while the modal login dialog is up,
                 // so only the dialog is seen; an accepted login shows it again.
                 this.TituloFormulario("Backup de Bases de Datos.- ");
-                this.LogosFormularios(2);
+                this.LogosFormularios((int)Enumeraciones.Formularios._Backup);
 
                 try
                 {
@@ -271,7 +271,7 @@ namespace App_GestorBasesDatos.Operaciones
                 this.ugModulosBases.DataSource = this._GServidor.CargaModuloBasesDatos(this._eConexion, _eBaseDatos).OrderBy(x => x.Descripcion).ToList();
                 // Tab 1 is Módulos. It is hidden when the database has no modules, and tab 0
                 // (Detalle) stays available.
-                this.utcDetalleModulos.Tabs[1].Visible = this.ugModulosBases.Rows.Count > 0 ? true : false;
+                this.utcDetalleModulos.Tabs[1].Visible = this.ugModulosBases.Rows.Count > 0;
                 if (this.ugModulosBases.Rows.Count > 0)
                 {
                     this.FormatearGrillaModulos();

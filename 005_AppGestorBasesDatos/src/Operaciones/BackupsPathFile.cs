@@ -20,7 +20,7 @@ namespace App_GestorBasesDatos.Operaciones
             base.OnLoad(e);
 
             _tituloMSG = "Ubicacion de los Archivos de Backup's";
-            LogosFormularios(9);
+            LogosFormularios((int)CapaEntidades.Enumeraciones.Formularios._Buscar);
             TituloFormulario("Ubicacion de los Archivos de Backup's");
 
             // Fills the field in advance from the stored parameter "BACKUPDESTINO".

@@ -54,7 +54,7 @@ namespace App_GestorBasesDatos.Operaciones
 			try
 			{
 				TituloFormulario("Procesos de Bases de Datos.- ");
-				LogosFormularios(2);
+				LogosFormularios((int)CapaEntidades.Enumeraciones.Formularios._Backup);
 
 				try
 				{

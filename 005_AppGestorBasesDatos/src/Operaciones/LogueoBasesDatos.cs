@@ -36,7 +36,7 @@ namespace App_GestorBasesDatos.Operaciones
             try
             {
                 TituloFormulario("Logueo a Bases de Datos.-");
-                LogosFormularios(1);
+                LogosFormularios((int)Enumeraciones.Formularios._Loguin);
 
                 // Cleared on every load, so Connect and Save start from a new Conexion unless a
                 // saved connection is picked from the combo first.

@@ -32,7 +32,7 @@ namespace App_GestorBasesDatos.Operaciones
                     ugVersionados.DataSource = null;
                     // Only TipoScripts 1 is listed, the same type btnRecargar shows in
                     // ugVersionados. Descending order puts the highest version at index 0.
-                    List<Script> uSelectDesde = Entidades.uScripts.Where(p => p.Sistema == (int)cmbAplicativos.SelectedValue && p.TipoScripts == 1).OrderByDescending(x => Scripts.ClaveVersion(x.Version)).ToList();
+                    List<Script> uSelectDesde = Entidades.uScripts.Where(p => p.Sistema == (int)cmbAplicativos.SelectedValue && p.TipoScripts == (int)Enumeraciones.TipoScript.Versionados).OrderByDescending(x => Scripts.ClaveVersion(x.Version)).ToList();
                     cmbVersionDesde.DataSource = uSelectDesde;
                     if (cmbVersionDesde.DataSource != null && cmbVersionDesde.Items.Count > 0)
                     {
@@ -56,7 +56,7 @@ namespace App_GestorBasesDatos.Operaciones
                         cmbVersionDesde.Text = string.Empty;
                         cmbVersionDesde.Enabled = false;
                     }
-                    List<Script> uSelectHasta = Entidades.uScripts.Where(p => p.Sistema == (int)cmbAplicativos.SelectedValue && p.TipoScripts == 1).OrderByDescending(x => Scripts.ClaveVersion(x.Version)).ToList();
+                    List<Script> uSelectHasta = Entidades.uScripts.Where(p => p.Sistema == (int)cmbAplicativos.SelectedValue && p.TipoScripts == (int)Enumeraciones.TipoScript.Versionados).OrderByDescending(x => Scripts.ClaveVersion(x.Version)).ToList();
                     cmbVersionHasta.DataSource = uSelectHasta;
                     if (cmbVersionHasta.DataSource != null && cmbVersionHasta.Items.Count > 0)
                     {

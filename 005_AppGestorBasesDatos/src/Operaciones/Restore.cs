@@ -414,19 +414,19 @@ namespace App_GestorBasesDatos.Operaciones
             _Cargando = false;
 
 
-            ((Control)this.usbVersionado).Tag = false;
+            this.usbVersionado.Tag = false;
             this.usbVersionado.Panels[0].Enabled = false;
 
-            ((Control)this.usbProximos).Tag = false;
+            this.usbProximos.Tag = false;
             this.usbProximos.Panels[0].Enabled = false;
 
-            ((Control)this.usbSistema).Tag = false;
+            this.usbSistema.Tag = false;
             this.usbSistema.Panels[0].Enabled = false;
 
-            ((Control)this.usbInternos).Tag = false;
+            this.usbInternos.Tag = false;
             this.usbInternos.Panels[0].Enabled = false;
 
-            ((Control)this.usbExternos).Tag = false;
+            this.usbExternos.Tag = false;
             this.usbExternos.Panels[0].Enabled = false;
 
             // Called with Ninguno, so these grids are presumably bound to an empty list. It
@@ -563,7 +563,7 @@ namespace App_GestorBasesDatos.Operaciones
                 // The row whose Descripcion is "Version del Sistema" must hold four dot-separated
                 // integers; fewer than four parts throws IndexOutOfRange, and nothing here catches
                 // it.
-                var versionActual = sinergiaImportada.Where(p => p.Descripcion == "Version del Sistema").Select(s => s.Valor).FirstOrDefault().Split(Convert.ToChar("."));
+                var versionActual = sinergiaImportada.Where(p => p.Descripcion == "Version del Sistema").Select(s => s.Valor).FirstOrDefault().Split('.');
                 _versionado = string.Format("{0}.{1}.{2}.{3}", int.Parse(versionActual[0]).ToString("00"), int.Parse(versionActual[1]).ToString("00"), int.Parse(versionActual[2]).ToString("00"), int.Parse(versionActual[3]).ToString("0"));
 
             }
