@@ -106,7 +106,7 @@ namespace App_GestorBasesDatos
                             // not a version ordering.
                             if (CapaEntidades.Entidades.uVersion != _versiones[1])
                             {
-                                AbrirFormVersionado(_versiones[1].ToString());
+                                AbrirFormVersionado(_versiones[1]);
                             }
 
                             //Cargar perfiles
@@ -117,11 +117,11 @@ namespace App_GestorBasesDatos
                                 // Procedimientos, 4 Seguridad, 5 Salida. Reordering the groups
                                 // changes what each profile sees. Groups 0, 1 and 5 are never
                                 // hidden here.
-                                case 1://SuperUsuario
+                                case (int)Perfiles.sPerfiles.Super: //SuperUsuario
                                     utmPrincipal.Ribbon.Tabs[0].Groups[3].Visible = true;
                                     utmPrincipal.Ribbon.Tabs[0].Groups[4].Visible = true;
                                     break;
-                                case 2: //Básico: Descripción: Sólo tiene acceso para alta, baja y modificación de datos propios del sistema.
+                                case (int)Perfiles.sPerfiles.Administrador: //Básico: Descripción: Sólo tiene acceso para alta, baja y modificación de datos propios del sistema.
                                     utmPrincipal.Ribbon.Tabs[0].Groups[3].Visible = true;
                                     utmPrincipal.Ribbon.Tabs[0].Groups[4].Visible = false;
                                     break;
@@ -518,7 +518,7 @@ namespace App_GestorBasesDatos
                     // The app version comes from this tick's call.
                     string _versionAPP = _negocios._versionAPI.Split('&')[1];
 
-                    if (CapaEntidades.Entidades.uVersion != _versionAPP.ToString())
+                    if (CapaEntidades.Entidades.uVersion != _versionAPP)
                     {
                         // The notice is opened only when no versionado is already in the panel, so
                         // repeated ticks do not stack copies.
@@ -535,12 +535,12 @@ namespace App_GestorBasesDatos
 
                             if (!estaFrm)
                             {
-                                AbrirFormVersionado(_versionAPP.ToString());
+                                AbrirFormVersionado(_versionAPP);
                             }
                         }
                         else
                         {
-                            AbrirFormVersionado(_versionAPP.ToString());
+                            AbrirFormVersionado(_versionAPP);
                         }
                     }
                 }

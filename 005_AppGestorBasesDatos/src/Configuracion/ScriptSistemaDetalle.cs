@@ -234,7 +234,7 @@ namespace App_GestorBasesDatos.Configuracion
         private void btnCopiar_Click(object sender, EventArgs e)
         {
             // Copies the whole script, not the current selection.
-            Clipboard.SetData(DataFormats.Text, (object)uteScriptVersion.Text);
+            Clipboard.SetData(DataFormats.Text, uteScriptVersion.Text);
         }
 
         private void btnPegar_Click(object sender, EventArgs e)
