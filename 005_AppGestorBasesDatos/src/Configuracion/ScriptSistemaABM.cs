@@ -297,9 +297,9 @@ namespace App_GestorBasesDatos.Configuracion
             { _consulta.AppendFormat(" AND TipoScripts = '{0}'", cmbTiposScripts.SelectedValue.ToString()); }
 
             //Mineria
-            Scripts negocioO = new Scripts();
+            Scripts negocios = new Scripts();
             // convertimos nuestra Entidad a DataTable ... en este caso la Entidad es de tipo ObservableCollection
-            DataTable dt = negocioO.EntidadToDataTable(Entidades.uScripts);
+            DataTable dt = negocios.EntidadToDataTable(Entidades.uScripts);
 
             // DataTable.Select returns rows of dt. Clone copies only the schema, and ImportRow
             // copies each row in sorted order into the new table. The version range (both bounds
@@ -313,7 +313,7 @@ namespace App_GestorBasesDatos.Configuracion
 
             if (sortedAndFilteredTable.Rows.Count != 0)
             {
-                ugBaseABM.DataSource = negocioO.DataTableToEntidad(sortedAndFilteredTable);
+                ugBaseABM.DataSource = negocios.DataTableToEntidad(sortedAndFilteredTable);
                 FormatearGrilla();
             }
             else
@@ -354,7 +354,7 @@ namespace App_GestorBasesDatos.Configuracion
                         // For types 4 and 5 both combos are bound to the same list instance. On
                         // one form they share one CurrencyManager, so moving one selection moves
                         // the other.
-                        if (Convert.ToInt32(cmbTiposScripts.SelectedValue) == 5 || Convert.ToInt32(cmbTiposScripts.SelectedValue) == 4)
+                        if (Convert.ToInt32(cmbTiposScripts.SelectedValue) == (int)Enumeraciones.TipoScript.Internos || Convert.ToInt32(cmbTiposScripts.SelectedValue) == (int)Enumeraciones.TipoScript.Sistema)
                             cmbVersionHasta.DataSource = cVersion;
                         else
                         {
