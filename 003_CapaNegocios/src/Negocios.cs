@@ -160,11 +160,10 @@ namespace CapaNegocios
         public string GetParametros(string _parametro)
         {
             string Resultado = string.Empty;
-            Parametro _Param;
 
             try
             {
-                _Param = Entidades.uParametros.Where(p => p.IdParametro == _parametro && p.IdUsuario == Entidades.uLogueado.IdUsuario).FirstOrDefault();
+                Parametro _Param = Entidades.uParametros.Where(p => p.IdParametro == _parametro && p.IdUsuario == Entidades.uLogueado.IdUsuario).FirstOrDefault();
                 if (_Param != null)
                 {
                     Resultado = _Param.ValorParam;
